@@ -4,7 +4,7 @@ namespace RFModem
 {
     public class AboutSoft : System.Windows.Forms.Form
     {
-		private RFModem.Gui.StringTable	m_st;						// 表示文字列テーブル
+		private global::RFModem.Gui.StringTable	m_st;						// 表示文字列テーブル
 
         /// <summary>
         /// 必要なデザイナ変数です。
@@ -26,7 +26,7 @@ namespace RFModem
                 //
                 // インスタンスを生成
                 //
-                m_st = new RFModem.Gui.StringTable();
+                m_st = new global::RFModem.Gui.StringTable();
 
                 //
                 // 表示文字列を設定

@@ -4,7 +4,7 @@ namespace RFModem
     {
         #region Windowsフォーム デザイナーで生成されたコード
 
-        private RFModem.Gui.StringTable	m_st;						// 表示文字列テーブル
+        private global::RFModem.Gui.StringTable	m_st;						// 表示文字列テーブル
 
         /// <summary>
 		/// コンストラクタ
@@ -22,7 +22,7 @@ namespace RFModem
 				//
                 // インスタンスを生成
                 //
-                m_st = new RFModem.Gui.StringTable();
+                m_st = new global::RFModem.Gui.StringTable();
 
 				LocalizeStrings();
 			}

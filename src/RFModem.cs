@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
-using USBHIDDRIVER;
-using USBHIDDRIVER.Enumerator;
-using USBHIDDRIVER.Support;
 using System.Security.Cryptography;
 namespace RFModem
 {

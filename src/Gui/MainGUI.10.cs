@@ -5,10 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
 using RfModem.Domain;
-using RfModem.Domain.English;
-using RfModem.Domain.Japanese;
 using RfModem.Domain.Common;
 using RfModem.Domain.App;
+using Binding = RfModem.Domain.Common.Binding;
 
 namespace RFModem.Gui {
 	public partial class MainGUI : Form {
@@ -441,10 +440,10 @@ namespace RFModem.Gui {
 		/// 接続及び読込を行います。
 		/// </summary>
 		private void ConnectRead() {
-			Communication c;
+			RfModem.Domain.Common.Communication c;
 			AppResult r;
 
-			c = new Communication();
+			c = new RfModem.Domain.Common.Communication();
 
 			// The connection settings are taken from the screen and handed to m_app before
 			// ConnectAndRead, so the connection uses what is entered now.
@@ -467,8 +466,8 @@ namespace RFModem.Gui {
 				this.btnModbusASCII.Enabled = false;
 				this.btnTransparent.Enabled = false;
 
-				Nodeinfo nodeinfo;
-				nodeinfo = new Nodeinfo();
+				RfModem.Domain.Common.Nodeinfo nodeinfo;
+				nodeinfo = new RfModem.Domain.Common.Nodeinfo();
 				nodeinfo = m_app.NodeinfoConfig;
 
 				// For software versions 2.0 to 2.4, or an empty version, the first parity and data
@@ -510,13 +509,13 @@ namespace RFModem.Gui {
 			bool bValue = true;
 
 			string strPath, strBasePath, FullName, Name, Extension;
-			Nodeinfo nodeinfo;
+			RfModem.Domain.Common.Nodeinfo nodeinfo;
 			ErrCheck err = new ErrCheck();
 			ApplicationConfig setting;
 			AppResult ret;
 			Binding binding;
-			Protocol protocol;
-			Communication com;
+			RfModem.Domain.Common.Protocol protocol;
+			RfModem.Domain.Common.Communication com;
 
 			// The four code boxes are rewritten through checkCodeDigit before either saveConfig
 			// call, so the checked copy and m_setting both take the same adjusted text.
@@ -531,7 +530,7 @@ namespace RFModem.Gui {
 
 			setting.setConfigInst(m_com, m_node, m_prot, m_select);
 			setting.setConfigData();
-			nodeinfo = new Nodeinfo();
+			nodeinfo = new RfModem.Domain.Common.Nodeinfo();
 			nodeinfo = m_app.NodeinfoConfig;
 			err.setVersion(nodeinfo.SoftwareVersion);
 			// The key boxes are cleared only after saveConfig(setting) has copied the screen, so
@@ -620,8 +619,8 @@ namespace RFModem.Gui {
 					}
 
 					//デフォルトファイルへ保存
-					com = new Communication();
-					protocol = new Protocol();
+					com = new RfModem.Domain.Common.Communication();
+					protocol = new RfModem.Domain.Common.Protocol();
 
 					com = getCommunicateConfigConvert();
 					nodeinfo = getNodeinfoConfigConvert();
@@ -680,8 +679,8 @@ namespace RFModem.Gui {
 					this.btnModbusASCII.Enabled = false;
 					this.btnTransparent.Enabled = false;
 
-					com = new Communication();
-					protocol = new Protocol();
+					com = new RfModem.Domain.Common.Communication();
+					protocol = new RfModem.Domain.Common.Protocol();
 					binding = new Binding();
 					com = getCommunicateConfigConvert();
 					nodeinfo = getNodeinfoConfigConvert();

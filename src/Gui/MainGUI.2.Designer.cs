@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using RFModem.Port;
-using RFModem.Manager;
-using RFModem.Common;
 namespace RFModem.Gui
 {
     public partial class MainGUI

@@ -7,9 +7,6 @@ namespace RFModem.Gui
     using System.Drawing.Imaging;
     using System.Windows.Forms;
     using System.IO.Ports;
-    using USBHIDDRIVER;
-    using USBHIDDRIVER.Enumerator;
-    using USBHIDDRIVER.Support;
 
     /// <summary>
     /// Windows Form for the Main Screen.

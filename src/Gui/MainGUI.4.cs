@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using RFModem.Modem;
 
 namespace RFModem.Gui
 {

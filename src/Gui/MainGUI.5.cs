@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
 using RfModem.Domain.Common;
-using RFModem.Usecase;
 
 namespace RFModem.Gui
 {

@@ -1,6 +1,5 @@
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using RFModem.Utilities.ParallelCOM;
 
 
 namespace RFModem.Gui

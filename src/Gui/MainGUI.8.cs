@@ -847,7 +847,7 @@ namespace RFModem.Gui
 		//! @return なし.*/
 		private void Connect()
 		{
-			Communication comSet = new Communication();
+			RfModem.Domain.Common.Communication comSet = new RfModem.Domain.Common.Communication();
 			//通信設定を取得
 			comSet = getCommunicateConfigConvert();
 			m_app.CommunicationConfig = comSet;
@@ -870,7 +870,7 @@ namespace RFModem.Gui
 				this.btnModbusASCII.Enabled = false;
 				this.btnTransparent.Enabled = false;
 
-				Nodeinfo sComNode = new Nodeinfo();
+				RfModem.Domain.Common.Nodeinfo sComNode = new RfModem.Domain.Common.Nodeinfo();
 				sComNode = m_app.NodeinfoConfig;
 
 				// Software versions 2.0 to 2.4 and an empty version string take the else branch.
@@ -924,7 +924,7 @@ namespace RFModem.Gui
 		//! @fn private Communication getCommunicateConfigConvert()
 		//! @brief 送信元通信設定を返すメソッド.
 		//! @return Communication型 通信設定.*/
-		private Communication getCommunicateConfigConvert()
+		private RfModem.Domain.Common.Communication getCommunicateConfigConvert()
 		{
 			int flowCheck;
 			int parity;
@@ -932,7 +932,7 @@ namespace RFModem.Gui
 			int stopBits;
 			int port;
 
-			Communication comm = new Communication();
+			RfModem.Domain.Common.Communication comm = new RfModem.Domain.Common.Communication();
 
 			//ボーレート
 			switch (cmbBaudrate.SelectedIndex)

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using RfModem.Application;
-using RfModem.Domain.Model;
 using RfModem.Domain.Common;
 using Binding = RfModem.Domain.Common.Binding;
 
@@ -16,10 +14,10 @@ namespace RFModem.Gui
         /// throws from Convert, so the whole conversion fails rather than returning a partial
         /// object.
         /// </summary>
-        private Nodeinfo getNodeinfoConfigConvert()
+        private RfModem.Domain.Common.Nodeinfo getNodeinfoConfigConvert()
         {
             bool blCheck = true;
-            Nodeinfo pNodeinfoConfig = new Nodeinfo();
+            RfModem.Domain.Common.Nodeinfo pNodeinfoConfig = new RfModem.Domain.Common.Nodeinfo();
             pNodeinfoConfig.SoftwareName = m_app.NodeinfoConfig.SoftwareName;
             pNodeinfoConfig.SoftwareVersion = m_app.NodeinfoConfig.SoftwareVersion;
             // Parsed as a signed decimal and then cast, so a negative entry wraps instead of
@@ -108,10 +106,10 @@ namespace RFModem.Gui
         /// Builds the packet framing and checksum rules. A combo box with no selection (index -1)
         /// matches no branch and leaves that field at its default.
         /// </summary>
-        private Protocol getProtocolConfigConvert()
+        private RfModem.Domain.Common.Protocol getProtocolConfigConvert()
         {
             bool blCheck = true;
-            Protocol pProtrocolConfig = new Protocol();
+            RfModem.Domain.Common.Protocol pProtrocolConfig = new RfModem.Domain.Common.Protocol();
 
             // Packet Through
             if (cmbPType.SelectedIndex == 0) { pProtrocolConfig.ThroughMode = ProtocolThrough.Mark; }

@@ -572,6 +572,59 @@ namespace RFModem.Gui
             m_strTable.Add(258, "About Version(A)");
         }
 
+        /// <summary>Ids of the range-list texts 69 to 119 (CmbSort builds its lists from them).</summary>
+        public const int STR_ADD69 = 69;
+        public const int STR_ADD70 = 70;
+        public const int STR_ADD71 = 71;
+        public const int STR_ADD72 = 72;
+        public const int STR_ADD73 = 73;
+        public const int STR_ADD74 = 74;
+        public const int STR_ADD75 = 75;
+        public const int STR_ADD76 = 76;
+        public const int STR_ADD77 = 77;
+        public const int STR_ADD78 = 78;
+        public const int STR_ADD79 = 79;
+        public const int STR_ADD80 = 80;
+        public const int STR_ADD81 = 81;
+        public const int STR_ADD82 = 82;
+        public const int STR_ADD83 = 83;
+        public const int STR_ADD84 = 84;
+        public const int STR_ADD85 = 85;
+        public const int STR_ADD86 = 86;
+        public const int STR_ADD87 = 87;
+        public const int STR_ADD88 = 88;
+        public const int STR_ADD89 = 89;
+        public const int STR_ADD90 = 90;
+        public const int STR_ADD91 = 91;
+        public const int STR_ADD92 = 92;
+        public const int STR_ADD93 = 93;
+        public const int STR_ADD94 = 94;
+        public const int STR_ADD95 = 95;
+        public const int STR_ADD96 = 96;
+        public const int STR_ADD97 = 97;
+        public const int STR_ADD98 = 98;
+        public const int STR_ADD99 = 99;
+        public const int STR_ADD100 = 100;
+        public const int STR_ADD101 = 101;
+        public const int STR_ADD102 = 102;
+        public const int STR_ADD103 = 103;
+        public const int STR_ADD104 = 104;
+        public const int STR_ADD105 = 105;
+        public const int STR_ADD106 = 106;
+        public const int STR_ADD107 = 107;
+        public const int STR_ADD108 = 108;
+        public const int STR_ADD109 = 109;
+        public const int STR_ADD110 = 110;
+        public const int STR_ADD111 = 111;
+        public const int STR_ADD112 = 112;
+        public const int STR_ADD113 = 113;
+        public const int STR_ADD114 = 114;
+        public const int STR_ADD115 = 115;
+        public const int STR_ADD116 = 116;
+        public const int STR_ADD117 = 117;
+        public const int STR_ADD118 = 118;
+        public const int STR_ADD119 = 119;
+
         /// <summary>
         /// Never returns null: an unknown or unused id gives "". Callers therefore cannot tell a
         /// missing id from an entry that is deliberately empty, such as id 0, 204 or 213.

@@ -9,7 +9,7 @@ namespace RfModem.Domain.Firmware
     /// from firmware symbol values. The handle exists only between a successful Init and a
     /// successful End.
     /// </summary>
-    public class ElfEditor
+    public partial class ElfEditor
     {
         /// <summary>
         /// Null means no native session is open. Init sets it and only a successful End clears it.

@@ -6,9 +6,9 @@ namespace RfModem.Domain.Firmware
 {
     /// <summary>
     /// Converts serial and node settings to and from firmware symbol values, and wraps the native
-    /// handle from Module1.
+    /// handle from ElfApi.
     /// </summary>
-    public class ElfEditor_5037
+    public partial class ElfEditor_5037
     {
         #region [フィールド]
         unsafe
@@ -31,7 +31,7 @@ namespace RfModem.Domain.Firmware
             //二重initでの初期化は無視する
             if (null == m_elfHandle)
             {
-                void* elfHandle = Module1.ElfApiInit();
+                void* elfHandle = ElfApi.ElfApiInit();
                 m_elfHandle = elfHandle;
                 // A null handle reports ErrStatus, and the field stays null so a later Init can
                 // try again.
@@ -54,7 +54,7 @@ namespace RfModem.Domain.Firmware
             {
                 // Native codes -1 to -8 map to specific errors, and any other nonzero code maps to
                 // ErrStatus.
-                switch (Module1.ElfApiEnd(elfHandle))
+                switch (ElfApi.ElfApiEnd(elfHandle))
                 {
                     case -8:
                         result = ElfEditorResult_5037.ErrUnsupported;
@@ -102,7 +102,7 @@ namespace RfModem.Domain.Firmware
         public ElfEditorResult_5037 Close()
         {
             ElfEditorResult_5037 result = ElfEditorResult_5037.Success;
-            switch (Module1.ElfApiClose(m_elfHandle))
+            switch (ElfApi.ElfApiClose(m_elfHandle))
             {
                 case -8:
                     result = ElfEditorResult_5037.ErrUnsupported;
