@@ -41,6 +41,46 @@ namespace RfModem.Domain.Firmware
             return (int)ELF_API_STATUS.ELF_API_STATUS_SUCCESS;
         }
 
+        /// <summary>
+        /// Opens an existing image for reading and writing. A file that is not an ELF, or has no
+        /// symbol table, is ERR_UNSUPPORTED; a session with a file already open is ERR_STATUS.
+        /// </summary>
+        public static int ElfApiOpen(void* handle, String fileName)
+        {
+            Session session = Get(handle);
+            if (session == null || fileName == null)
+            {
+                return (int)ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER;
+            }
+            return (int)session.Open(fileName);
+        }
+
+        /// <summary>Reads the value of a symbol (1 to 8 bytes) in the image's byte order.</summary>
+        public static int ElfApiGetSymbolData(void* handle, String symbolName, out UInt64 data)
+        {
+            data = 0;
+            Session session = Get(handle);
+            if (session == null || symbolName == null)
+            {
+                return (int)ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER;
+            }
+            return (int)session.GetSymbolData(symbolName, out data);
+        }
+
+        /// <summary>
+        /// Sets the value of a symbol in the image's byte order; a value that does not fit the
+        /// symbol's size is ERR_PARAMETER. The file changes only at ElfApiClose.
+        /// </summary>
+        public static int ElfApiSetSymbolData(void* handle, String symbolName, UInt64 data)
+        {
+            Session session = Get(handle);
+            if (session == null || symbolName == null)
+            {
+                return (int)ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER;
+            }
+            return (int)session.SetSymbolData(symbolName, data);
+        }
+
         /// <summary>Closes the open file, writing back any symbol that was set.</summary>
         public static int ElfApiClose(void* handle)
         {
