@@ -91,14 +91,10 @@ public class FirmwareTests
     [InlineData("-DZ5037", AppResult.ErrElfLoad)]
     public void LoadRefusesAFileThatIsNoImageOfTheUnit(String defines, AppResult expected)
     {
-        String file = Path.GetTempFileName();
+        String file = (null == defines) ? Path.GetTempFileName() : BuildImage(defines);
         if (null == defines)
         {
             File.WriteAllText(file, "not a firmware image");
-        }
-        else
-        {
-            file = BuildImage(defines);
         }
         RfModemApp app = NewApp();
         Communication before = app.CommunicationConfig;
