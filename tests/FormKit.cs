@@ -4,8 +4,8 @@ using System.Runtime.ExceptionServices;
 using RFModem.Gui;
 using Xunit;
 
-// Windows are built one test at a time: Mono's WinForms and the one config.xml beside the test
-// host are shared by every test that builds a MainGUI.
+// Tests run one at a time: Mono's WinForms, the one config.xml beside the test host, Command's
+// static port and RFMODEM_PORT are shared by every test.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RFModem.Tests

@@ -4,9 +4,6 @@ using System.IO;
 using System.Text;
 using Xunit;
 
-// Command keeps one static port and RFMODEM_PORT is process-wide: tests must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 /// <summary>
 /// The unit stand-in (stubs/unit/unit.py) on a fresh pty, as one test's unit: started with a name and
 /// version, RFMODEM_PORT pointed at its port, stopped on Dispose. Name "-" is a port with no unit.
