@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
-using Xunit;
 
 /// <summary>
 /// The unit stand-in (stubs/unit/unit.py) on a fresh pty, as one test's unit: started with a name and
