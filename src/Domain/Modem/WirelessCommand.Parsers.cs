@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using RfModem.Domain.Common;
 
 namespace RfModem.Domain.Modem
@@ -6,19 +7,49 @@ namespace RfModem.Domain.Modem
     // Reply parsers of the wireless commands.
     public partial class WirelessCommand
     {
+        /// <summary>
+        /// Reads the channel that ends a reply such as "ch is 33". Channels run from 24 to 60 over
+        /// both channel modes; anything else throws ErrCommand, which the echo check in SetCh
+        /// relies on.
+        /// </summary>
         public static WirelessinfoCh CommandDataToCh(String data)
         {
-            throw new NotImplementedException("contact-I/O unit");
+            return (WirelessinfoCh)LastNumberOf(data, 24, 60);
         }
 
+        /// <summary>
+        /// Reads the node ID that ends a reply such as "id is 0", 0 to 99.
+        /// </summary>
         public static WirelessinfoNodeId CommandDataToId(String data)
         {
-            throw new NotImplementedException("contact-I/O unit");
+            return (WirelessinfoNodeId)LastNumberOf(data, 0, 99);
         }
 
+        /// <summary>
+        /// Reads the group ID that ends a reply such as "grp is 100", 0 to 65534, in decimal as
+        /// ~GRP= sends it.
+        /// </summary>
         public static WirelessinfoGrpId CommandDataToGrpId(String data)
         {
-            throw new NotImplementedException("contact-I/O unit");
+            return (WirelessinfoGrpId)LastNumberOf(data, 0, 65534);
+        }
+
+        /// <summary>
+        /// The last space-separated word of the reply as a decimal number in min..max, or
+        /// ErrCommand.
+        /// </summary>
+        private static Int32 LastNumberOf(String data, Int32 min, Int32 max)
+        {
+            Int32 value;
+
+            if (!Int32.TryParse(data.Substring(data.LastIndexOf(' ') + 1), NumberStyles.None, CultureInfo.InvariantCulture, out value)
+             || (min > value)
+             || (max < value))
+            {
+                throw CommandResult.ErrCommand;
+            }
+
+            return value;
         }
     }
 }
