@@ -8,56 +8,74 @@ namespace RfModem.Domain.App
     public partial class RfModemApp_Z5037
     {
         /// <summary>
-        /// Connects and identifies the unit in the background. Completed then takes the node info
-        /// (software name) from the command.
+        /// Connect and ConnectAndRead start from Idle, or from Active to connect again; Write and
+        /// InitWrite need the connection (Active). Pendding means the work was started and the
+        /// caller's completion handler runs when it ends (it passes e.Result to Completed);
+        /// otherwise ErrStatus. Each sets a status Completed handles: Connecting takes back the
+        /// node info only, WriteConfig all four settings groups, InitWriteConfig the node info.
         /// </summary>
         public AppResult_Z5037 Connect(RunWorkerCompletedEventHandler completed)
         {
-            return Start(AppStatus.Connecting, Connecting, completed);
+            AppResult_Z5037 result = AppResult_Z5037.ErrStatus;
+
+            if ((AppStatus.Idle == m_status) || (AppStatus.Active == m_status))
+            {
+                result = Start(AppStatus.Connecting, Connecting, completed);
+            }
+            return result;
         }
 
         /// <summary>
-        /// Connects and reads every setting. It runs under WriteConfig, the only status whose
-        /// completion copies all four settings groups back.
+        /// Runs under WriteConfig, the only status whose completion takes back all that
+        /// GetAllParam reads.
         /// </summary>
         public AppResult_Z5037 ConnectAndRead(RunWorkerCompletedEventHandler completed)
         {
-            return Start(AppStatus.WriteConfig, ConnectingAndReading, completed);
+            AppResult_Z5037 result = AppResult_Z5037.ErrStatus;
+
+            if ((AppStatus.Idle == m_status) || (AppStatus.Active == m_status))
+            {
+                result = Start(AppStatus.WriteConfig, ConnectingAndReading, completed);
+            }
+            return result;
         }
 
         public AppResult_Z5037 Write(RunWorkerCompletedEventHandler completed)
         {
-            return Start(AppStatus.WriteConfig, Writing, completed);
+            AppResult_Z5037 result = AppResult_Z5037.ErrStatus;
+
+            if (AppStatus.Active == m_status)
+            {
+                result = Start(AppStatus.WriteConfig, Writing, completed);
+            }
+            return result;
         }
 
         /// <summary>
-        /// Restores the unit's factory settings. The serial settings the unit then uses are its
-        /// factory ones, so set CommunicationConfig to them before the next connect.
+        /// Restores the factory settings, serial ones included: connect again with those.
         /// </summary>
         public AppResult_Z5037 InitWrite(RunWorkerCompletedEventHandler completed)
         {
-            return Start(AppStatus.InitWriteConfig, InitWriting, completed);
+            AppResult_Z5037 result = AppResult_Z5037.ErrStatus;
+
+            if (AppStatus.Active == m_status)
+            {
+                result = Start(AppStatus.InitWriteConfig, InitWriting, completed);
+            }
+            return result;
         }
 
         /// <summary>
-        /// Ends the session: closes the port and goes back to Idle. Refused with ErrStatus while a
-        /// background step runs.
+        /// Closes the port and returns to Idle from any status but Invalid.
         /// </summary>
         public AppResult_Z5037 Disconnect()
         {
-            AppResult_Z5037 result = AppResult_Z5037.Success;
-
-            if (AppStatus.Active == m_status)
+            if (AppStatus.Invalid != m_status)
             {
                 PortClose();
                 m_status = AppStatus.Idle;
             }
-            else if ((AppStatus.Idle != m_status) && (AppStatus.Invalid != m_status))
-            {
-                result = AppResult_Z5037.ErrStatus;
-            }
-
-            return result;
+            return AppResult_Z5037.Success;
         }
 
         private void PortClose()
@@ -66,28 +84,21 @@ namespace RfModem.Domain.App
         }
 
         /// <summary>
-        /// Starts a background step from Idle or Active, after handing all settings to the
-        /// command objects. Returns Pendding when started; the caller's handler gets the
-        /// AppCompletedCode in e.Result and passes it to Completed.
+        /// Hands the settings to the command classes, sets the status Completed will switch on,
+        /// then runs the handler on a new worker.
         /// </summary>
         private AppResult_Z5037 Start(AppStatus status, DoWorkEventHandler work, RunWorkerCompletedEventHandler completed)
         {
-            if ((AppStatus.Idle != m_status) && (AppStatus.Active != m_status))
-            {
-                return AppResult_Z5037.ErrStatus;
-            }
-
             m_command.CommunicationConfig = m_communication;
             m_command.NodeinfoConfig = m_nodeinfo;
             WirelessCommand.WirelessinfoConfig = m_wirelessinfo;
             DidoCommand.DidoinfoConfig = m_didoinfo;
 
-            m_status = status;
             m_worker = new BackgroundWorker();
             m_worker.DoWork += work;
             m_worker.RunWorkerCompleted += completed;
+            m_status = status;
             m_worker.RunWorkerAsync();
-
             return AppResult_Z5037.Pendding;
         }
     }

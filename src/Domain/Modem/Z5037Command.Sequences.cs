@@ -37,8 +37,8 @@ namespace RfModem.Domain.Modem
 
         /// <summary>
         /// Connect, then GetAllParam: serial settings, AWT, AES enable and type, and the DIDO and
-        /// wireless settings. The flow control and the settings GetAllParam does not read keep
-        /// the values handed in.
+        /// wireless settings; then the extended group, which Write sets too, so what is read can
+        /// be written back as it is. The flow control and the keys keep the values handed in.
         /// </summary>
         public static new CommandResult ConnectAndRead()
         {
@@ -46,6 +46,7 @@ namespace RfModem.Domain.Modem
             {
                 OpenAndIdentify();
                 GetAllParam();
+                GetExtendedGroup();
             });
         }
 
@@ -65,11 +66,7 @@ namespace RfModem.Domain.Modem
         {
             return Run(delegate
             {
-                OpenIfClosed();
-                if (!IsConnect())
-                {
-                    throw (CommandResult.ErrConnect);
-                }
+                Relink();
                 SetAESEncInit();
                 SetInit();
             });
@@ -78,43 +75,42 @@ namespace RfModem.Domain.Modem
         /// <summary>
         /// Runs one sequence on the worker thread. Nothing in the command code catches, so every
         /// failure ends here: a thrown CommandResult is returned as it is, any other exception
-        /// (a malformed reply, a closed port) becomes ErrCommand. m_result tells the outcome.
+        /// (a malformed reply, a closed port) becomes ErrCommand. m_result gets the outcome and, on
+        /// failure, the last reply or error text, as Command's sequences give it.
         /// </summary>
         private static CommandResult Run(Action sequence)
         {
-            CommandResult result;
+            CommandResult result = CommandResult.Success;
             String detail = "";
 
             try
             {
                 sequence();
-                result = CommandResult.Success;
             }
             catch (CommandResult r)
             {
                 result = r;
+                detail = String.IsNullOrEmpty(Command.m_result) ? "no reply" : Command.m_result;
             }
             catch (Exception e)
             {
                 result = CommandResult.ErrCommand;
-                detail = ": " + e.Message;
+                detail = e.Message;
             }
-
-            Command.m_result = result.Message + detail;
+            Command.m_result = (CommandResult.Success == result) ? result.Message : String.Format("{0}: {1}", result.Message, detail);
             return result;
         }
 
+        /// <summary>
+        /// Opens the port with the settings in m_communication; OpenPort has already had "ok" to
+        /// ~CONNECT? from it.
+        /// </summary>
         private static void OpenAndIdentify()
         {
-            // The serial settings to connect with become the ones the setters compare against.
             Command.Close();
             Command.m_current = Command.m_communication;
-            OpenPort();
+            Command.OpenPort();
 
-            if (!IsConnect())
-            {
-                throw (CommandResult.ErrConnect);
-            }
             // GetSoftwareName returns true when ~NAME? got no reply.
             if (GetSoftwareName())
             {
@@ -128,25 +124,23 @@ namespace RfModem.Domain.Modem
         }
 
         /// <summary>
-        /// Write and InitWrite normally run on the port Connect left open; if it is closed, it is
-        /// opened with m_communication.
+        /// Write and InitWrite run on the port Connect left open; if it was closed since, it is
+        /// reopened with m_current, and the unit must still answer.
         /// </summary>
-        private static void OpenIfClosed()
+        private static void Relink()
         {
             if (!Command.m_port.IsOpen)
             {
-                Command.m_current = Command.m_communication;
-                OpenPort();
+                try
+                {
+                    Command.Open();
+                }
+                catch (Exception)
+                {
+                    throw (CommandResult.ErrConnect);
+                }
             }
-        }
-
-        private static void OpenPort()
-        {
-            try
-            {
-                Command.Open();
-            }
-            catch (Exception)
+            if (!IsConnect())
             {
                 throw (CommandResult.ErrConnect);
             }
@@ -160,11 +154,7 @@ namespace RfModem.Domain.Modem
             Wirelessinfo wireless = WirelessCommand.WirelessinfoConfig;
             Didoinfo dido = DidoCommand.DidoinfoConfig;
 
-            OpenIfClosed();
-            if (!IsConnect())
-            {
-                throw (CommandResult.ErrConnect);
-            }
+            Relink();
 
             SetExtendedGroup(nodeinfo.ExtendedGroup);
             SetAESEncrypt(nodeinfo);
