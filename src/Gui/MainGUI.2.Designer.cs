@@ -81,7 +81,6 @@ namespace RFModem.Gui
             this.txtModemID9.Name = "txtModemID9";
             this.txtModemID9.Size = new System.Drawing.Size(58, 25);
             this.txtModemID9.TabIndex = 20;
-            this.txtModemID9.ModifiedChanged += new System.EventHandler(this.txtModemID9_ModifiedChanged);
             // 
             // lblNumRange2
             // 
@@ -99,7 +98,6 @@ namespace RFModem.Gui
             this.txtModemID8.Name = "txtModemID8";
             this.txtModemID8.Size = new System.Drawing.Size(58, 25);
             this.txtModemID8.TabIndex = 18;
-            this.txtModemID8.ModifiedChanged += new System.EventHandler(this.txtModemID8_ModifiedChanged);
             // 
             // lblModemID1
             // 
@@ -117,7 +115,6 @@ namespace RFModem.Gui
             this.txtModemID7.Name = "txtModemID7";
             this.txtModemID7.Size = new System.Drawing.Size(58, 25);
             this.txtModemID7.TabIndex = 16;
-            this.txtModemID7.ModifiedChanged += new System.EventHandler(this.txtModemID7_ModifiedChanged);
             // 
             // lblModemID2
             // 
@@ -135,7 +132,6 @@ namespace RFModem.Gui
             this.txtModemID6.Name = "txtModemID6";
             this.txtModemID6.Size = new System.Drawing.Size(58, 25);
             this.txtModemID6.TabIndex = 14;
-            this.txtModemID6.ModifiedChanged += new System.EventHandler(this.txtModemID6_ModifiedChanged);
             // 
             // txtModemID3
             // 
@@ -144,7 +140,6 @@ namespace RFModem.Gui
             this.txtModemID3.Name = "txtModemID3";
             this.txtModemID3.Size = new System.Drawing.Size(58, 25);
             this.txtModemID3.TabIndex = 8;
-            this.txtModemID3.ModifiedChanged += new System.EventHandler(this.txtModemID3_ModifiedChanged);
             // 
             // txtModemID5
             // 
@@ -153,7 +148,6 @@ namespace RFModem.Gui
             this.txtModemID5.Name = "txtModemID5";
             this.txtModemID5.Size = new System.Drawing.Size(58, 25);
             this.txtModemID5.TabIndex = 12;
-            this.txtModemID5.ModifiedChanged += new System.EventHandler(this.txtModemID5_ModifiedChanged);
             // 
             // txtModemID2
             // 
@@ -162,7 +156,6 @@ namespace RFModem.Gui
             this.txtModemID2.Name = "txtModemID2";
             this.txtModemID2.Size = new System.Drawing.Size(58, 25);
             this.txtModemID2.TabIndex = 6;
-            this.txtModemID2.ModifiedChanged += new System.EventHandler(this.txtModemID2_ModifiedChanged);
             // 
             // txtModemID13
             // 
@@ -171,7 +164,6 @@ namespace RFModem.Gui
             this.txtModemID13.Name = "txtModemID13";
             this.txtModemID13.Size = new System.Drawing.Size(58, 25);
             this.txtModemID13.TabIndex = 30;
-            this.txtModemID13.ModifiedChanged += new System.EventHandler(this.txtModemID13_ModifiedChanged);
             // 
             // txtModemID12
             // 
@@ -180,7 +172,6 @@ namespace RFModem.Gui
             this.txtModemID12.Name = "txtModemID12";
             this.txtModemID12.Size = new System.Drawing.Size(58, 25);
             this.txtModemID12.TabIndex = 28;
-            this.txtModemID12.ModifiedChanged += new System.EventHandler(this.txtModemID12_ModifiedChanged);
             // 
             // txtModemID4
             // 
@@ -189,7 +180,6 @@ namespace RFModem.Gui
             this.txtModemID4.Name = "txtModemID4";
             this.txtModemID4.Size = new System.Drawing.Size(58, 25);
             this.txtModemID4.TabIndex = 10;
-            this.txtModemID4.ModifiedChanged += new System.EventHandler(this.txtModemID4_ModifiedChanged);
             // 
             // txtModemID1
             // 
@@ -198,7 +188,6 @@ namespace RFModem.Gui
             this.txtModemID1.Name = "txtModemID1";
             this.txtModemID1.Size = new System.Drawing.Size(58, 25);
             this.txtModemID1.TabIndex = 4;
-            this.txtModemID1.ModifiedChanged += new System.EventHandler(this.txtModemID1_ModifiedChanged);
             // 
             // cmbNumRange12
             // 
@@ -219,7 +208,6 @@ namespace RFModem.Gui
             this.txtModemID11.Name = "txtModemID11";
             this.txtModemID11.Size = new System.Drawing.Size(58, 25);
             this.txtModemID11.TabIndex = 26;
-            this.txtModemID11.ModifiedChanged += new System.EventHandler(this.txtModemID11_ModifiedChanged);
             // 
             // cmbNumRange3
             // 
@@ -264,7 +252,6 @@ namespace RFModem.Gui
             this.txtModemID10.Name = "txtModemID10";
             this.txtModemID10.Size = new System.Drawing.Size(58, 25);
             this.txtModemID10.TabIndex = 24;
-            this.txtModemID10.ModifiedChanged += new System.EventHandler(this.txtModemID10_ModifiedChanged);
             // 
             // cmbNumRange8
             // 

@@ -798,7 +798,6 @@ namespace RFModem.Gui
             this.txtPEndCode2nd.Name = "txtPEndCode2nd";
             this.txtPEndCode2nd.Size = new System.Drawing.Size(70, 25);
             this.txtPEndCode2nd.TabIndex = 15;
-            this.txtPEndCode2nd.ModifiedChanged += new System.EventHandler(this.txtPEndCode2nd_ModifiedChanged);
             //
             // txtPStartCode2nd
             //
@@ -807,7 +806,6 @@ namespace RFModem.Gui
             this.txtPStartCode2nd.Name = "txtPStartCode2nd";
             this.txtPStartCode2nd.Size = new System.Drawing.Size(70, 25);
             this.txtPStartCode2nd.TabIndex = 14;
-            this.txtPStartCode2nd.ModifiedChanged += new System.EventHandler(this.txtPStartCode2nd_ModifiedChanged);
             this.txtPStartCode2nd.TextChanged += new System.EventHandler(this.txtPStartCode2nd_TextChanged);
             //
             // lblP2ndFormat
@@ -877,7 +875,6 @@ namespace RFModem.Gui
             this.txtPStartCode.Name = "txtPStartCode";
             this.txtPStartCode.Size = new System.Drawing.Size(70, 25);
             this.txtPStartCode.TabIndex = 1;
-            this.txtPStartCode.ModifiedChanged += new System.EventHandler(this.txtPStartCode_ModifiedChanged);
             this.txtPStartCode.TextChanged += new System.EventHandler(this.txtPStartCode_TextChanged);
             //
             // txtPEndCode
@@ -887,7 +884,6 @@ namespace RFModem.Gui
             this.txtPEndCode.Name = "txtPEndCode";
             this.txtPEndCode.Size = new System.Drawing.Size(70, 25);
             this.txtPEndCode.TabIndex = 3;
-            this.txtPEndCode.ModifiedChanged += new System.EventHandler(this.txtPEndCode_ModifiedChanged);
             //
             // txtPOffset
             //
