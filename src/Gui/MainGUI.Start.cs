@@ -99,8 +99,10 @@ namespace RFModem.Gui
 
             // 通信設定
             cmbBaudrate.SelectedIndex = setting.m_baudrate;
-            cmbDataBit.SelectedIndex = setting.m_databits;
+            // 8 data bits take every parity, so 7 bits with the new parity is never refused on the way.
+            cmbDataBit.SelectedIndex = 0;
             cmbParity.SelectedIndex = setting.m_parity;
+            cmbDataBit.SelectedIndex = setting.m_databits;
             cmbStopBit.SelectedIndex = setting.m_stopbits;
             cmbIntfPort.SelectedIndex = setting.m_intfport;
             cmbFlowCtrl.SelectedIndex = setting.m_flowctrl;
