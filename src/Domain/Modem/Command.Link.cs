@@ -242,7 +242,7 @@ namespace RfModem.Domain.Modem
         /// Runs one sequence. A thrown CommandResult is returned, any other exception is
         /// ErrCommand; m_result gets the outcome and, on failure, the last reply or error text.
         /// </summary>
-        private static CommandResult Run(Action sequence)
+        protected static CommandResult Run(Action sequence)
         {
             CommandResult result = CommandResult.Success;
             String detail = "";

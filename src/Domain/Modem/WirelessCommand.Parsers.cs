@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using RfModem.Domain.Common;
 
 namespace RfModem.Domain.Modem
@@ -14,7 +13,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static WirelessinfoCh CommandDataToCh(String data)
         {
-            return (WirelessinfoCh)LastNumberOf(data, 24, 60);
+            return (WirelessinfoCh)CommandDataToNumber(data, 24, 60);
         }
 
         /// <summary>
@@ -22,7 +21,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static WirelessinfoNodeId CommandDataToId(String data)
         {
-            return (WirelessinfoNodeId)LastNumberOf(data, 0, 99);
+            return (WirelessinfoNodeId)CommandDataToNumber(data, 0, 99);
         }
 
         /// <summary>
@@ -31,25 +30,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static WirelessinfoGrpId CommandDataToGrpId(String data)
         {
-            return (WirelessinfoGrpId)LastNumberOf(data, 0, 65534);
-        }
-
-        /// <summary>
-        /// The last space-separated word of the reply as a decimal number in min..max, or
-        /// ErrCommand.
-        /// </summary>
-        private static Int32 LastNumberOf(String data, Int32 min, Int32 max)
-        {
-            Int32 value;
-
-            if (!Int32.TryParse(data.Substring(data.LastIndexOf(' ') + 1), NumberStyles.None, CultureInfo.InvariantCulture, out value)
-             || (min > value)
-             || (max < value))
-            {
-                throw CommandResult.ErrCommand;
-            }
-
-            return value;
+            return (WirelessinfoGrpId)CommandDataToNumber(data, 0, 65534);
         }
     }
 }

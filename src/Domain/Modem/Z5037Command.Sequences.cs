@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using RfModem.Domain.Common;
 
 namespace RfModem.Domain.Modem
@@ -14,16 +13,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static int CommandDataToAwt(String data)
         {
-            Int32 awt;
-
-            if (!Int32.TryParse(data.Substring(data.LastIndexOf(' ') + 1), NumberStyles.None, CultureInfo.InvariantCulture, out awt)
-             || (0 > awt)
-             || (25 < awt))
-            {
-                throw (CommandResult.ErrCommand);
-            }
-
-            return awt;
+            return (int)CommandDataToNumber(data, 0, 25);
         }
 
         /// <summary>
@@ -70,35 +60,6 @@ namespace RfModem.Domain.Modem
                 SetAESEncInit();
                 SetInit();
             });
-        }
-
-        /// <summary>
-        /// Runs one sequence on the worker thread. Nothing in the command code catches, so every
-        /// failure ends here: a thrown CommandResult is returned as it is, any other exception
-        /// (a malformed reply, a closed port) becomes ErrCommand. m_result gets the outcome and, on
-        /// failure, the last reply or error text, as Command's sequences give it.
-        /// </summary>
-        private static CommandResult Run(Action sequence)
-        {
-            CommandResult result = CommandResult.Success;
-            String detail = "";
-
-            try
-            {
-                sequence();
-            }
-            catch (CommandResult r)
-            {
-                result = r;
-                detail = String.IsNullOrEmpty(Command.m_result) ? "no reply" : Command.m_result;
-            }
-            catch (Exception e)
-            {
-                result = CommandResult.ErrCommand;
-                detail = e.Message;
-            }
-            Command.m_result = (CommandResult.Success == result) ? result.Message : String.Format("{0}: {1}", result.Message, detail);
-            return result;
         }
 
         /// <summary>
