@@ -4,8 +4,8 @@ using System.IO;
 using System.Text;
 using Xunit;
 
-// Command keeps one static port and RFMODEM_PORT is process-wide: tests must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+// Command keeps one static port and RFMODEM_PORT is process-wide: tests must not run side by side
+// (the assembly's CollectionBehavior is in FormKit.cs).
 
 /// <summary>
 /// The unit stand-in (stubs/unit/unit.py) on a fresh pty, as one test's unit: started with a name and

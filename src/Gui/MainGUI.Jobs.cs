@@ -12,41 +12,74 @@ namespace RFModem.Gui
     public partial class MainGUI
     {
         /// <summary>
-        /// Connect has finished in the background. The state text reads "connected" (7).
+        /// Connect has finished in the background: the unit's settings, all four groups, go onto
+        /// the tabs. The state text reads "connected" (7).
         /// </summary>
         private void BgWorkerConnectCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             AppCompletedCode code = (AppCompletedCode)e.Result;
 
             m_app.Completed(code);
+            if (AppStatus.Active == m_app.Status)
+            {
+                setAppConfig();
+            }
             showCompleted(code, 7);
         }
 
         /// <summary>
-        /// Connect and read (Get Values) has finished. The state text reads "connected." (12).
+        /// Connect and read (Get Values) has finished. Of the unit's settings only the node info
+        /// is read (the application takes back nothing else), so the protocol and bindings tabs
+        /// keep what they show. The state text reads "connected." (12).
         /// </summary>
         private void BgWorkerConnectAndReadCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             AppCompletedCode code = (AppCompletedCode)e.Result;
 
             m_app.Completed(code);
+            if (AppStatus.Active == m_app.Status)
+            {
+                Protocol prot = new Protocol();
+                copyControls(new Communication(), new Nodeinfo(), prot, new NumRange());
+                setDomainConfig(m_app.CommunicationConfig, m_app.NodeinfoConfig, m_app.ProtocolConfig);
+
+                ApplicationConfig shown = new ApplicationConfig();
+                saveConfig(shown);
+                shown.setConfigInst(m_com, m_node, prot, m_select);
+                shown.setConfigData();
+                setApplicationComProt(shown, false);
+            }
             showCompleted(code, 12);
         }
 
         /// <summary>
-        /// Write or factory shipment (InitWrite) has finished. A factory shipment always ends the
-        /// session, so the screen then shows the disconnected state.
+        /// Write or factory shipment (InitWrite) has finished. After a write the unit holds what
+        /// the application sent; a factory shipment always ends the session, so the screen then
+        /// shows the disconnected state until the next connect reads the unit's defaults.
         /// </summary>
         private void BgWorkerWriteCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             AppCompletedCode code = (AppCompletedCode)e.Result;
 
             m_app.Completed(code);
+            if (AppStatus.Active == m_app.Status)
+            {
+                setAppConfig();
+            }
             showCompleted(code, 7);
             if (AppCompletedCode.Success == code)
             {
                 MessageBox.Show(m_st.getString(11), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+        }
+
+        /// <summary>
+        /// The application's four settings groups onto the tabs.
+        /// </summary>
+        private void setAppConfig()
+        {
+            setDomainConfig(m_app.CommunicationConfig, m_app.NodeinfoConfig, m_app.ProtocolConfig);
+            setBindingConfigConvert(m_app.BindingConfig);
         }
 
         /// <summary>
@@ -66,11 +99,8 @@ namespace RFModem.Gui
 
             if (AppStatus.Active == m_app.Status)
             {
-                // What the unit holds goes onto all four tabs, and becomes the start snapshot
-                // that Revert returns to and closing compares with.
-                setDomainConfigConvert(m_app.CommunicationConfig, m_app.NodeinfoConfig, m_app.ProtocolConfig);
-                setBindingConfigConvert(m_app.BindingConfig);
-
+                // What the screen now shows of the unit becomes the start snapshot that Revert
+                // returns to and closing compares with.
                 ApplicationConfig config = new ApplicationConfig();
                 saveConfig(config);
                 saveStartConfig(config);
