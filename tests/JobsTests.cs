@@ -194,8 +194,7 @@ namespace RFModem.Tests
         [InlineData("12", DialogResult.OK, 1, false)]
         public void QuitAsksOnlyWhenTheScreenDiffersAndStaysOpenOnCancel(string offset, DialogResult answer, int asked, bool open)
         {
-            File.Delete(ConfigPath);
-            FormKit.With(form =>
+            Connected(form =>
             {
                 form.Show();
                 if (offset != "")

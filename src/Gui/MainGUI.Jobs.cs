@@ -22,6 +22,7 @@ namespace RFModem.Gui
             m_app.Completed(code);
             if (AppStatus.Active == m_app.Status)
             {
+                setObjectSetting();
                 setAppConfig();
             }
             showCompleted(code, 7);
@@ -39,6 +40,7 @@ namespace RFModem.Gui
             m_app.Completed(code);
             if (AppStatus.Active == m_app.Status)
             {
+                setObjectSetting();
                 Protocol prot = new Protocol();
                 copyControls(new Communication(), new Nodeinfo(), prot, new NumRange());
                 setDomainConfig(m_app.CommunicationConfig, m_app.NodeinfoConfig, m_app.ProtocolConfig);
@@ -64,6 +66,7 @@ namespace RFModem.Gui
             m_app.Completed(code);
             if (AppStatus.Active == m_app.Status)
             {
+                setObjectSetting();
                 setAppConfig();
             }
             showCompleted(code, 7);
@@ -83,9 +86,11 @@ namespace RFModem.Gui
         }
 
         /// <summary>
-        /// Puts the screen in the state the finished operation left the application in. The
-        /// buttons Connect, ConnectRead and Setting disabled at their start come back here; Set and
-        /// Factory Shipment follow the connection, as their menu items do.
+        /// Puts the screen in the state the finished operation left the application in (with a
+        /// connection, setObjectSetting has already opened what the module allows, before the
+        /// unit's values went on). The buttons Connect, ConnectRead and Setting disabled at their
+        /// start come back here; Set and Factory Shipment follow the connection, as their menu
+        /// items do.
         /// </summary>
         private void showCompleted(AppCompletedCode code, int stateId)
         {
@@ -109,7 +114,6 @@ namespace RFModem.Gui
                 this.txtStateSetting.BackColor = Color.LightGreen;
                 this.txtSoftwareName.Text = m_app.NodeinfoConfig.SoftwareName;
 
-                setObjectSetting();
                 SetFileOpen_MenuItem.Enabled = true;
                 SetFileSave_MenuItem.Enabled = true;
                 this.btnSetting.Enabled = true;
