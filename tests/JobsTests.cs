@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -38,15 +39,53 @@ namespace RFModem.Tests
             return (string)table.GetMethod("getString").Invoke(Activator.CreateInstance(table, true), new object[] { id });
         }
 
-        /// <summary>Runs a handler, then pumps messages until the job it started has finished.</summary>
+        /// <summary>
+        /// Runs a handler, then pumps messages until the job it started has finished. As under
+        /// Application.Run, the job's completion runs on this thread, between messages (Mono's
+        /// WinForms context, which boxes would install, posts to the first thread that used it).
+        /// </summary>
         public static void Finish(MainGUI form, string handler)
         {
             RfModemApp app = FormKit.Get<RfModemApp>(form, "m_app");
-            FormKit.Call(form, handler, form, EventArgs.Empty);
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (app.Status != AppStatus.Active && app.Status != AppStatus.Idle && DateTime.Now < end)
+            SynchronizationContext context = SynchronizationContext.Current;
+            ThisThread thread = new ThisThread();
+            SynchronizationContext.SetSynchronizationContext(thread);
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
             {
-                Application.DoEvents();
+                FormKit.Call(form, handler, form, EventArgs.Empty);
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (app.Status != AppStatus.Active && app.Status != AppStatus.Idle && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    thread.Run();
+                }
+            }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        /// <summary>Keeps what is posted to it until the test thread runs it.</summary>
+        sealed class ThisThread : SynchronizationContext
+        {
+            readonly ConcurrentQueue<Action> m_posted = new ConcurrentQueue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                m_posted.Enqueue(() => d(state));
+            }
+
+            public void Run()
+            {
+                Action posted;
+                while (m_posted.TryDequeue(out posted))
+                {
+                    posted();
+                }
+                Thread.Sleep(10);
             }
         }
 
