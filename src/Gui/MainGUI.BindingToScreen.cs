@@ -27,26 +27,7 @@ namespace RFModem.Gui
                                       cmbNumRange11, cmbNumRange12, cmbNumRange13, cmbNumRange14, cmbNumRange15,
                                       cmbNumRange16, cmbNumRange17, cmbNumRange18, cmbNumRange19, cmbNumRange20,
                                       cmbNumRange21, cmbNumRange22, cmbNumRange23, cmbNumRange24, cmbNumRange25 };
-            TextBox[] pUnitList ={ txtUnit01, txtUnit02, txtUnit03, txtUnit04, txtUnit05,
-                                 txtUnit06, txtUnit07, txtUnit08, txtUnit09, txtUnit10,
-                                 txtUnit11, txtUnit12, txtUnit13, txtUnit14, txtUnit15,
-                                 txtUnit16, txtUnit17, txtUnit18, txtUnit19, txtUnit20,
-                                 txtUnit21, txtUnit22, txtUnit23, txtUnit24, txtUnit25,
-                                 txtUnit26, txtUnit27, txtUnit28, txtUnit29, txtUnit30,
-                                 txtUnit31, txtUnit32, txtUnit33, txtUnit34, txtUnit35,
-                                 txtUnit36, txtUnit37, txtUnit38, txtUnit39, txtUnit40,
-                                 txtUnit41, txtUnit42, txtUnit43, txtUnit44, txtUnit45,
-                                 txtUnit46, txtUnit47, txtUnit48, txtUnit49, txtUnit50,
-                                 txtUnit51, txtUnit52, txtUnit53, txtUnit54, txtUnit55,
-                                 txtUnit56, txtUnit57, txtUnit58, txtUnit59, txtUnit60,
-                                 txtUnit61, txtUnit62, txtUnit63, txtUnit64, txtUnit65,
-                                 txtUnit66, txtUnit67, txtUnit68, txtUnit69, txtUnit70,
-                                 txtUnit71, txtUnit72, txtUnit73, txtUnit74, txtUnit75,
-                                 txtUnit76, txtUnit77, txtUnit78, txtUnit79, txtUnit80,
-                                 txtUnit81, txtUnit82, txtUnit83, txtUnit84, txtUnit85,
-                                 txtUnit86, txtUnit87, txtUnit88, txtUnit89, txtUnit90,
-                                 txtUnit91, txtUnit92, txtUnit93, txtUnit94, txtUnit95,
-                                 txtUnit96, txtUnit97, txtUnit98, txtUnit99 };
+            TextBox[] pUnitList = getUnitBoxes();
             int group = 0;
 
             if (BindingType.Each == binding.BindType) { cmbBindType.SelectedIndex = 1; }
