@@ -212,6 +212,54 @@ namespace RFModem.Tests
             });
         }
 
+        [Theory]
+        [InlineData(UnitStandIn.Generic, true)]
+        [InlineData("GenericRFModem_920MHz_Ver1.7.0", false)]
+        public void TheConnectedUnitGivesTheModuleTypeAndVersion(string name, bool wmz5000)
+        {
+            File.Delete(ConfigPath);
+            using (UnitStandIn unit = new UnitStandIn(name))
+            {
+                FormKit.With(form =>
+                {
+                    Finish(form, "Connect_MenuItem_Click");
+
+                    Assert.Equal(wmz5000, FormKit.Get<GroupBox>(form, "grpAESKey").Enabled);
+                    Assert.Equal(wmz5000, FormKit.Get<ComboBox>(form, "cmbBaudrate").Items.Contains("76800bps"));
+                    // AES on, as the unit might hold it: a Set of the offset alone keeps its key.
+                    FormKit.Get<CheckBox>(form, "chkAESSecure").Checked = true;
+                    Type(form, "txtNodeIDOffset", "12");
+                    using (new Answers(DialogResult.OK))
+                    {
+                        Finish(form, "Set_MenuItem_Click");
+                    }
+                    string config = File.ReadAllText(ConfigPath);
+                    Assert.Contains(wmz5000 ? "<TYPE>2</TYPE>" : "<TYPE>1</TYPE>", config);
+                    Assert.Contains("<VERSION>2.6</VERSION>", config);
+                    lock (unit.Log)
+                    {
+                        Assert.Contains("~HODR=12", unit.Log.ToString());
+                        Assert.DoesNotContain("~ENCREST=", unit.Log.ToString());
+                    }
+                });
+            }
+            File.Delete(ConfigPath);
+        }
+
+        [Fact]
+        public void GetValuesKeepsUnwrittenProtocolEditsOutOfTheStartSnapshot()
+        {
+            Connected(form =>
+            {
+                Type(form, "txtPStartCode", "0A");
+                Finish(form, "ConnectRead_MenuItem_Click");
+
+                Assert.True((bool)FormKit.Call(form, "isChangedFromStart"));
+                FormKit.Call(form, "Revert_MenuItem_Click", form, EventArgs.Empty);
+                Assert.Equal("02", Text(form, "txtPStartCode"));
+            });
+        }
+
         [Fact]
         public void RevertGoesBackToTheValuesLastReadFromTheUnit()
         {

@@ -76,6 +76,11 @@ namespace RFModem.Gui
             // presence test below, never as a position.
             int baudIndex = cmbBaudrate.FindString(baudrate_76800);
 
+            // The connected unit gives the module type (2: its firmware name carries WMZ5000) and
+            // the version, in place of those from config.xml.
+            m_com.setModuleType(RfModem.Domain.Modem.Command.IsFirmForWMZ5000() ? 2 : 1);
+            m_com.setVersion(m_app.NodeinfoConfig.SoftwareVersion);
+
             // Both write actions are enabled for every module type. Only the AES groups and the
             // 76800bps item depend on the module.
             Set_MenuItem.Enabled = true;

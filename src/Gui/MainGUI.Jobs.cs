@@ -31,7 +31,8 @@ namespace RFModem.Gui
         /// <summary>
         /// Connect and read (Get Values) has finished. Of the unit's settings only the node info
         /// is read (the application takes back nothing else), so the protocol and bindings tabs
-        /// keep what they show. The state text reads "connected." (12).
+        /// keep what they show, and only the node part of the start snapshot takes what was read.
+        /// The state text reads "connected." (12).
         /// </summary>
         private void BgWorkerConnectAndReadCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -50,6 +51,11 @@ namespace RFModem.Gui
                 shown.setConfigInst(m_com, m_node, prot, m_select);
                 shown.setConfigData();
                 setApplicationComProt(shown, false);
+
+                copyControls(new Communication(), m_startNode, new Protocol(), new NumRange());
+                m_startCom.setModuleType(m_com.getModuleType());
+                m_startCom.setVersion(m_com.getVersion());
+                m_startSetting.setConfigData();
             }
             showCompleted(code, 12);
         }
@@ -77,12 +83,17 @@ namespace RFModem.Gui
         }
 
         /// <summary>
-        /// The application's four settings groups onto the tabs.
+        /// The application's four settings groups onto the tabs. What the screen then shows of
+        /// the unit becomes the start snapshot that Revert returns to and closing compares with.
         /// </summary>
         private void setAppConfig()
         {
             setDomainConfig(m_app.CommunicationConfig, m_app.NodeinfoConfig, m_app.ProtocolConfig);
             setBindingConfigConvert(m_app.BindingConfig);
+
+            ApplicationConfig config = new ApplicationConfig();
+            saveConfig(config);
+            saveStartConfig(config);
         }
 
         /// <summary>
@@ -104,12 +115,6 @@ namespace RFModem.Gui
 
             if (AppStatus.Active == m_app.Status)
             {
-                // What the screen now shows of the unit becomes the start snapshot that Revert
-                // returns to and closing compares with.
-                ApplicationConfig config = new ApplicationConfig();
-                saveConfig(config);
-                saveStartConfig(config);
-
                 this.txtStateSetting.Text = m_st.getString(stateId);
                 this.txtStateSetting.BackColor = Color.LightGreen;
                 this.txtSoftwareName.Text = m_app.NodeinfoConfig.SoftwareName;
