@@ -2,9 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
+using System.Windows.Forms;
 using RfModem.Domain.App;
 using RfModem.Domain.Common;
+using RFModem.Tests;
 using Xunit;
+using static RFModem.Tests.Jobs;
 
 public class FirmwareTests
 {
@@ -83,6 +86,37 @@ public class FirmwareTests
         node.SoftwareName = null;
         Assert.Equal(node, other.NodeinfoConfig);
         Assert.Equal(prot, other.ProtocolConfig);
+    }
+
+    [Fact]
+    public void ChoosingTheFirmwareTargetEndsTheConnectionSoTheImageLoadsAndStores()
+    {
+        String image = BuildImage("");
+        Connected(form =>
+        {
+            FormKit.Get<ComboBox>(form, "cmbSetTarget").SelectedIndex = 1;
+            Assert.Equal(Str(9), Text(form, "txtStateSetting"));
+
+            FormKit.Get<OpenFileDialog>(form, "openFileDialog1").FileName = image;
+            using (new Answers(DialogResult.OK))
+            {
+                FormKit.Call(form, "btnSelectFile_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(image, Text(form, "txtSelectFile"));
+            FormKit.Get<ComboBox>(form, "cmbBaudrate").SelectedIndex = 3;
+            using (Answers answers = new Answers(DialogResult.OK))
+            {
+                FormKit.Call(form, "Set_MenuItem_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { Str(11) }, answers.Seen);
+            }
+            Assert.True(File.Exists(Path.ChangeExtension(image, ".bak")));
+            RfModemApp other = NewApp();
+            Assert.Equal(AppResult.Success, other.Load(image));
+            Assert.Equal(19200, other.CommunicationConfig.BaudRate);
+
+            FormKit.Get<ComboBox>(form, "cmbSetTarget").SelectedIndex = 0;
+            Assert.False(FormKit.Get<Button>(form, "btnSetting").Enabled);
+        });
     }
 
     // Not an ELF: message 61. The contact-I/O unit's image lacks the protocol symbols: message 59.

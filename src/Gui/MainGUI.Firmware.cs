@@ -11,11 +11,17 @@ namespace RFModem.Gui
         /// <summary>
         /// 0 無線化ユニット: the unit's connect, read and factory controls apply, and Set writes
         /// to the unit once it is connected. 1 ファームウェア: the file selection applies, and Set
-        /// stores into the selected image once one has been loaded.
+        /// stores into the selected image once one has been loaded. The image is loaded and
+        /// stored while no unit is connected, so choosing it ends the unit's connection.
         /// </summary>
         private void cmbSetTarget_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool firmware = (1 == cmbSetTarget.SelectedIndex);
+            if (firmware && (AppStatus.Active == m_app.Status))
+            {
+                m_app.Disconnect();
+                showCompleted(AppCompletedCode.Success, 9);
+            }
             bool settable = firmware ? ("" != txtSelectFile.Text) : (AppStatus.Active == m_app.Status);
 
             txtSelectFile.Enabled = firmware;
