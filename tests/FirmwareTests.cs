@@ -151,7 +151,6 @@ public class FirmwareTests
         Nodeinfo node = app.NodeinfoConfig;
         node.IdOffset = 42;
         node.AESEncryptEnable = NodeinfoAESEncryptEnable.Enable;
-        node.EncryptEnable = NodeinfoEncryptEnable.Enable;
         node.EncryptKey1 = 0x7F61;
         app.NodeinfoConfig = node;
         Assert.Equal(AppResult_Z5037.Success, app.Store(image));

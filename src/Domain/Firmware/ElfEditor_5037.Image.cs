@@ -63,8 +63,8 @@ namespace RfModem.Domain.Firmware
         }
 
         /// <summary>
-        /// Writes the serial and node settings into the open image; the file itself changes at
-        /// Close. EncryptEnable is written although it cannot be read back.
+        /// Writes the serial and node settings that Load reads into the open image; the file itself
+        /// changes at Close.
         /// </summary>
         public ElfEditorResult_5037 Store()
         {
@@ -82,7 +82,6 @@ namespace RfModem.Domain.Firmware
                 SetSymbolData(ElfEditor.SymbolAutoParamSync, AutoParamSyncEnableToSymbolData(m_nodeinfoConfig.AutoParamSyncEnable));
                 SetSymbolData(ElfEditor.SymbolExtendedGroup, ExtendedGroupToSymbolData(m_nodeinfoConfig.ExtendedGroup));
                 SetSymbolData(ElfEditor.SymbolAESEncrypt, AESEncryptEnableToSymbolData(m_nodeinfoConfig.AESEncryptEnable));
-                SetSymbolData(ElfEditor.SymbolEncrypt, EncryptEnableToSymbolData(m_nodeinfoConfig.EncryptEnable));
                 SetSymbolData(ElfEditor.SymbolEncryptKey[0], EncryptKeyToSymbolData(m_nodeinfoConfig.EncryptKey1));
                 SetSymbolData(ElfEditor.SymbolEncryptKey[1], EncryptKeyToSymbolData(m_nodeinfoConfig.EncryptKey2));
                 SetSymbolData(ElfEditor.SymbolEncryptKey[2], EncryptKeyToSymbolData(m_nodeinfoConfig.EncryptKey3));
