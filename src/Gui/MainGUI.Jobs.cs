@@ -63,20 +63,13 @@ namespace RFModem.Gui
         /// <summary>
         /// Write or factory shipment (InitWrite) has finished. After a write the unit holds what
         /// the application sent; a factory shipment always ends the session, so the screen then
-        /// shows the disconnected state until the next connect reads the unit's defaults.
+        /// shows the disconnected state until the next connect reads the unit's defaults. The
+        /// screen is then left as after a connect.
         /// </summary>
         private void BgWorkerWriteCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            AppCompletedCode code = (AppCompletedCode)e.Result;
-
-            m_app.Completed(code);
-            if (AppStatus.Active == m_app.Status)
-            {
-                setObjectSetting();
-                setAppConfig();
-            }
-            showCompleted(code, 7);
-            if (AppCompletedCode.Success == code)
+            BgWorkerConnectCompleted(sender, e);
+            if (AppCompletedCode.Success == (AppCompletedCode)e.Result)
             {
                 MessageBox.Show(m_st.getString(11), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
