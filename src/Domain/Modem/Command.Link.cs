@@ -129,7 +129,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static void Identify()
         {
-            if (GetSoftwareName())
+            if (!GetSoftwareName())
             {
                 throw CommandResult.ErrCommand;
             }

@@ -205,8 +205,8 @@ namespace RfModem.Domain.Modem
             m_NameSoft = response;
             m_nodeinfo.SoftwareName = response;
 
-            // Returns true only when the reply is an empty string.
-            if (0 == String.Compare(response, ""))
+            // Returns true only when the reply is not an empty string.
+            if (0 != String.Compare(response, ""))
             {
                 ret = true;
             }
