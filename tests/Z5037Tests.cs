@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Threading;
@@ -79,8 +80,17 @@ public class Z5037Tests
             app.Disconnect();
             app.End();
 
+            // Read back where the decimal separator is a comma: "2.3 sec" is still 2.3 s.
             var check = NewApp();
-            Assert.Equal(AppCompletedCode.Success, await Run(check, check.ConnectAndRead));
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(AppCompletedCode.Success, await Run(check, check.ConnectAndRead));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
             Assert.Equal(wireless, check.WirelessConfig);
             Assert.Equal(dido, check.DidoConfig);
             check.Disconnect();

@@ -665,9 +665,9 @@ namespace RfModem.Domain.Modem
         public static Common.DidoinfoDiDelay CommandDataToDiDelay(string response)
         {
             // The reply value is multiplied by 10 and then truncated by the cast. For example,
-            // "2.5" becomes 25. Parsing follows the current culture, and a result above 100 throws
+            // "2.5" becomes 25. Parsing uses the invariant culture, and a result above 100 throws
             // ErrCommand.
-            Common.DidoinfoDiDelay didelay = (Common.DidoinfoDiDelay)((Convert.ToDouble(response.Substring(18, response.Length - 22))) * 10);
+            Common.DidoinfoDiDelay didelay = (Common.DidoinfoDiDelay)((Convert.ToDouble(response.Substring(18, response.Length - 22), System.Globalization.CultureInfo.InvariantCulture)) * 10);
 
             if (100 < (Int32)didelay)
             {
