@@ -72,8 +72,8 @@ namespace RfModem.Domain.Modem
             Command.m_current = Command.m_communication;
             Command.OpenPort();
 
-            // GetSoftwareName returns true when ~NAME? got no reply.
-            if (GetSoftwareName())
+            // GetSoftwareName returns false when ~NAME? got no reply.
+            if (!GetSoftwareName())
             {
                 throw (CommandResult.ErrCommand);
             }

@@ -52,7 +52,7 @@ namespace RfModem.Domain.Modem
             /* Set ~NAME? */
             Command.m_nodeinfo.SoftwareName = resBuf;
 
-            if (0 == String.Compare(resBuf, ""))  {
+            if (!String.IsNullOrEmpty(resBuf))  {
                 m_result = true;
             }
 
