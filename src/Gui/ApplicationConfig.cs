@@ -1071,7 +1071,7 @@ namespace RFModem.Gui
             // and return false. m_version must not be null here, because Regex.Match throws
             // ArgumentNullException on null. The constructor leaves m_version unset, so set it
             // first through setVersion, setConfigData or loading a file.
-            Regex reg1 = new Regex("^[2]\\.[5-9]+$");
+            Regex reg1 = new Regex("^[2]\\.[5-9][0-9]*$");
             Regex reg2 = new Regex("^[3-9]\\.[0-9]+$");
             Match m1 = reg1.Match(m_version);
             Match m2 = reg2.Match(m_version);
