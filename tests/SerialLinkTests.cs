@@ -163,10 +163,11 @@ public class SerialLinkTests
         }
     }
 
-    // 7 data bits with no parity is refused below firmware 2.5 before anything is written; 2.5 takes it.
+    // 7 data bits with no parity is refused below firmware 2.5 before anything is written; 2.5 and 2.51 take it.
     [Theory]
     [InlineData("2.4", AppCompletedCode.DataBit7NonParityError)]
     [InlineData("2.5", AppCompletedCode.Success)]
+    [InlineData("2.51", AppCompletedCode.Success)]
     public async Task Write_7DataBitsNoParity_DependsOnVersion(string version, AppCompletedCode expected)
     {
         using (new UnitStandIn("GenericRFModem_920MHz_Ver1.4.2", version))

@@ -333,9 +333,9 @@ namespace RFModem.Gui
 	    	if(m_version == null)
 	    		return true;
 	    	
-		    // "[6-9]+" only accepts minor digits 6 to 9, so "2.6" and "2.66" match, but "2.10"
+		    // The minor part must start with 6 to 9, so "2.6", "2.61" and "2.66" match, but "2.10"
 		    // fails.
-		    System.Text.RegularExpressions.Regex reg1 = new System.Text.RegularExpressions.Regex(@"^[2]\.[6-9]+$");
+		    System.Text.RegularExpressions.Regex reg1 = new System.Text.RegularExpressions.Regex(@"^[2]\.[6-9][0-9]*$");
 		    // Matches majors 3 to 9 with any numeric minor; "10.0" fails because the major is a
 		    // single character.
 		    System.Text.RegularExpressions.Regex reg2 = new System.Text.RegularExpressions.Regex(@"^[3-9]\.[0-9]+$");

@@ -238,8 +238,8 @@ namespace RfModem.Domain.Modem
         }
 
         /// <summary>
-        /// The minor part may contain only digits 1 to 9, so "2.1", "2.5" and any "3.x" pass, while
-        /// "2.0" fails.
+        /// The minor part must start with a digit 1 to 9, so "2.1", "2.10", "2.5" and any "3.x" pass,
+        /// while "2.0" fails.
         /// </summary>
         public static Boolean IsVersionOver2_1()
         {
@@ -247,7 +247,7 @@ namespace RfModem.Domain.Modem
             Match match1;
             Match match2;
 
-            regex = new Regex(@"^[2]\.[1-9]+$");
+            regex = new Regex(@"^[2]\.[1-9][0-9]*$");
             match1 = regex.Match(m_nodeinfo.SoftwareVersion);
 
             regex = new Regex(@"^[3-9]\.[0-9]+$");
@@ -277,7 +277,7 @@ namespace RfModem.Domain.Modem
             Match match1;
             Match match2;
 
-            regex = new Regex(@"^[2]\.[2-9]+$");
+            regex = new Regex(@"^[2]\.[2-9][0-9]*$");
             match1 = regex.Match(m_nodeinfo.SoftwareVersion);
 
             regex = new Regex(@"^[3-9]\.[0-9]+$");
@@ -304,7 +304,7 @@ namespace RfModem.Domain.Modem
             Match match1;
             Match match2;
 
-            regex = new Regex(@"^[2]\.[4-9]+$");
+            regex = new Regex(@"^[2]\.[4-9][0-9]*$");
             match1 = regex.Match(m_nodeinfo.SoftwareVersion);
 
             regex = new Regex(@"^[3-9]\.[0-9]+$");
@@ -351,7 +351,7 @@ namespace RfModem.Domain.Modem
             Match match1;
             Match match2;
 
-            regex = new Regex(@"^[2]\.[5-9]+$");
+            regex = new Regex(@"^[2]\.[5-9][0-9]*$");
             match1 = regex.Match(m_nodeinfo.SoftwareVersion);
 
             regex = new Regex(@"^[3-9]\.[0-9]+$");
@@ -378,7 +378,7 @@ namespace RfModem.Domain.Modem
             Match match1;
             Match match2;
 
-            regex = new Regex(@"^[2]\.[6-9]+$");
+            regex = new Regex(@"^[2]\.[6-9][0-9]*$");
             match1 = regex.Match(m_nodeinfo.SoftwareVersion);
 
             regex = new Regex(@"^[3-9]\.[0-9]+$");
