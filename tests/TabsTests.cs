@@ -122,7 +122,7 @@ namespace RFModem.Tests
             Assert.Equal(expected, s);
             Assert.Equal(p.ThroughMode == ProtocolThrough.Time, C<TextBox>("txtSilentInterval").Visible);
 
-            // The same check the Set button applies to the screen (Setting, MainGUI.10.cs).
+            // The same check the Set button applies to the screen (Setting, MainGUI.ReadAndWrite.cs).
             var cfg = new ApplicationConfig();
             Call("saveConfig", cfg);
             cfg.setConfigInst(C<global::RFModem.Gui.Communication>("m_com"), C<global::RFModem.Gui.Nodeinfo>("m_node"), C<global::RFModem.Gui.Protocol>("m_prot"), C<NumRange>("m_select"));
