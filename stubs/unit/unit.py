@@ -4,7 +4,7 @@ serial line. It plays the generic RS485 unit, or the contact-I/O unit when the n
 begins with "DryContactNode".
 
 It opens a pseudo-terminal, prints the path of the device end as the first line on stdout, and speaks
-the unit's text protocol there (notes/protocol.md): "~KEY?" queries and "~KEY=value" sets ending in
+the unit's text protocol there: "~KEY?" queries and "~KEY=value" sets ending in
 CR, replies of one line each ending in CR LF. Every setting it is sent is kept as its wire code, every
 query (and every set) is answered from that state, and ~INIT= restores the factory settings. What it
 refuses gets "error".
