@@ -124,7 +124,7 @@ namespace RFModem
             this.lblEditNum.AutoSize = true;
             this.lblEditNum.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEditNum.Location = new System.Drawing.Point(74, 38);
-            this.lblEditNum.Name = "lbEnclEditNum";
+            this.lblEditNum.Name = "lblEditNum";
             this.lblEditNum.Size = new System.Drawing.Size(37, 18);
             this.lblEditNum.TabIndex = 3;
             this.lblEditNum.Text = "1.0.0";

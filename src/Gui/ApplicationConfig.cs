@@ -1144,7 +1144,7 @@ namespace RFModem.Gui
                     // Keys are only checked when AES is on (2) and the node reports key setting on
                     // (2). With either at 1, the sixteen AES keys may be empty and still pass.
                     // m_node must be non-null here; the constructor and setConfigInst supply it.
-                    if (m_aesEncryptEnable == 2 && m_node.getASEKeySetEnable() == 2)
+                    if (m_aesEncryptEnable == 2 && m_node.getAESEncryptKeySetting() == 2)
                     {
                         // Keys 1 to 8 are checked in both AES modes.
                         string[] aesKeys = { m_aesEncryptKey1, m_aesEncryptKey2, m_aesEncryptKey3, m_aesEncryptKey4,

@@ -415,7 +415,7 @@ namespace RFModem.Gui
                         // if setConfigInst was never called. Keys are checked only when both this
                         // flag and m_aesEncryptEnable equal 2. If either is 1, the keys are
                         // accepted as they are.
-                        if (m_aesEncryptEnable == 2 && m_node.getASEKeySetEnable() == 2)
+                        if (m_aesEncryptEnable == 2 && m_node.getAESEncryptKeySetting() == 2)
                         {
                             // Once key checking applies, keys 1 to 8 are always required. An empty
                             // key fails here and a key shorter than four characters fails at the

@@ -307,20 +307,20 @@ namespace RFModem.Gui {
 						// the loop adds nothing. For this group, only slots 1 and 2 are handled.
 						if (1 == num) {
 							for (int j = 0; j < m_cmpList1.Count; j++) {
-								string zb1 = m_datListTwo[i] as string;
-								string za1 = m_cmpList1[j] as string;
+								string option = m_datListTwo[i] as string;
+								string entry = m_cmpList1[j] as string;
 								// An entry matches only when it has the same text as the option.
 								// An entry that is empty, null or not in the option list never
 								// adds anything.
-								if (zb1 == za1) {
+								if (option == entry) {
 									m_retList1.Add(m_datListTwo[i]);
 								}
 							}
 						} else if (2 == num) {
 							for (int j = 0; j < m_cmpList2.Count; j++) {
-								string zc1 = m_datListTwo[i] as string;
-								string zd1 = m_cmpList2[j] as string;
-								if (zc1 == zd1) {
+								string option = m_datListTwo[i] as string;
+								string entry = m_cmpList2[j] as string;
+								if (option == entry) {
 									m_retList2.Add(m_datListTwo[i]);
 								}
 							}
@@ -336,33 +336,33 @@ namespace RFModem.Gui {
 						// nothing.
 						if (1 == num) {
 							for (int j = 0; j < m_cmpList1.Count; j++) {
-								string zb2 = m_datListFour[i] as string;
-								string za2 = m_cmpList1[j] as string;
-								if (zb2 == za2) {
+								string option = m_datListFour[i] as string;
+								string entry = m_cmpList1[j] as string;
+								if (option == entry) {
 									m_retList1.Add(m_datListFour[i]);
 								}
 							}
 						} else if (2 == num) {
 							for (int j = 0; j < m_cmpList2.Count; j++) {
-								string zc2 = m_datListFour[i] as string;
-								string zd2 = m_cmpList2[j] as string;
-								if (zc2 == zd2) {
+								string option = m_datListFour[i] as string;
+								string entry = m_cmpList2[j] as string;
+								if (option == entry) {
 									m_retList2.Add(m_datListFour[i]);
 								}
 							}
 						} else if (3 == num) {
 							for (int j = 0; j < m_cmpList3.Count; j++) {
-								string zc2 = m_datListFour[i] as string;
-								string zd2 = m_cmpList3[j] as string;
-								if (zc2 == zd2) {
+								string option = m_datListFour[i] as string;
+								string entry = m_cmpList3[j] as string;
+								if (option == entry) {
 									m_retList3.Add(m_datListFour[i]);
 								}
 							}
 						} else if (4 == num) {
 							for (int j = 0; j < m_cmpList4.Count; j++) {
-								string zc2 = m_datListFour[i] as string;
-								string zd2 = m_cmpList4[j] as string;
-								if (zc2 == zd2) {
+								string option = m_datListFour[i] as string;
+								string entry = m_cmpList4[j] as string;
+								if (option == entry) {
 									m_retList4.Add(m_datListFour[i]);
 								}
 							}
@@ -379,57 +379,57 @@ namespace RFModem.Gui {
 						// nothing.
 						if (1 == num) {
 							for (int j = 0; j < m_cmpList1.Count; j++) {
-								string zb3 = m_datListSix[i] as string;
-								string za3 = m_cmpList1[j] as string;
-								if (zb3 == za3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList1[j] as string;
+								if (option == entry) {
 									m_retList1.Add(m_datListSix[i]);
 								}
 							}
 						} else if (2 == num) {
 							for (int j = 0; j < m_cmpList2.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList2[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList2[j] as string;
+								if (option == entry) {
 									m_retList2.Add(m_datListSix[i]);
 								}
 							}
 						} else if (3 == num) {
 							for (int j = 0; j < m_cmpList3.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList3[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList3[j] as string;
+								if (option == entry) {
 									m_retList3.Add(m_datListSix[i]);
 								}
 							}
 						} else if (4 == num) {
 							for (int j = 0; j < m_cmpList4.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList4[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList4[j] as string;
+								if (option == entry) {
 									m_retList4.Add(m_datListSix[i]);
 								}
 							}
 						} else if (5 == num) {
 							for (int j = 0; j < m_cmpList5.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList5[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList5[j] as string;
+								if (option == entry) {
 									m_retList5.Add(m_datListSix[i]);
 								}
 							}
 						} else if (6 == num) {
 							for (int j = 0; j < m_cmpList6.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList6[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList6[j] as string;
+								if (option == entry) {
 									m_retList6.Add(m_datListSix[i]);
 								}
 							}
 						} else if (7 == num) {
 							for (int j = 0; j < m_cmpList7.Count; j++) {
-								string zc3 = m_datListSix[i] as string;
-								string zd3 = m_cmpList7[j] as string;
-								if (zc3 == zd3) {
+								string option = m_datListSix[i] as string;
+								string entry = m_cmpList7[j] as string;
+								if (option == entry) {
 									m_retList7.Add(m_datListSix[i]);
 								}
 							}
@@ -444,109 +444,109 @@ namespace RFModem.Gui {
 						// nothing.
 						if (1 == num) {
 							for (int j = 0; j < m_cmpList1.Count; j++) {
-								string zb4 = m_datListThirteen[i] as string;
-								string za4 = m_cmpList1[j] as string;
-								if (zb4 == za4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList1[j] as string;
+								if (option == entry) {
 									m_retList1.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (2 == num) {
 							for (int j = 0; j < m_cmpList2.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList2[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList2[j] as string;
+								if (option == entry) {
 									m_retList2.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (3 == num) {
 							for (int j = 0; j < m_cmpList3.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList3[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList3[j] as string;
+								if (option == entry) {
 									m_retList3.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (4 == num) {
 							for (int j = 0; j < m_cmpList4.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList4[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList4[j] as string;
+								if (option == entry) {
 									m_retList4.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (5 == num) {
 							for (int j = 0; j < m_cmpList5.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList5[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList5[j] as string;
+								if (option == entry) {
 									m_retList5.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (6 == num) {
 							for (int j = 0; j < m_cmpList6.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList6[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList6[j] as string;
+								if (option == entry) {
 									m_retList6.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (7 == num) {
 							for (int j = 0; j < m_cmpList7.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList7[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList7[j] as string;
+								if (option == entry) {
 									m_retList7.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (8 == num) {
 							for (int j = 0; j < m_cmpList8.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList8[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList8[j] as string;
+								if (option == entry) {
 									m_retList8.Add(m_datListThirteen[i]);
 								}
 							}
 
 						} else if (9 == num) {
 							for (int j = 0; j < m_cmpList9.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList9[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList9[j] as string;
+								if (option == entry) {
 									m_retList9.Add(m_datListThirteen[i]);
 								}
 							}
 						} else if (10 == num) {
 							for (int j = 0; j < m_cmpList10.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList10[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList10[j] as string;
+								if (option == entry) {
 									m_retList10.Add(m_datListThirteen[i]);
 								}
 							}
 
 						} else if (11 == num) {
 							for (int j = 0; j < m_cmpList11.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList11[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList11[j] as string;
+								if (option == entry) {
 									m_retList11.Add(m_datListThirteen[i]);
 								}
 							}
 
 						} else if (12 == num) {
 							for (int j = 0; j < m_cmpList12.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList12[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList12[j] as string;
+								if (option == entry) {
 									m_retList12.Add(m_datListThirteen[i]);
 								}
 							}
 
 						} else if (13 == num) {
 							for (int j = 0; j < m_cmpList13.Count; j++) {
-								string zc4 = m_datListThirteen[i] as string;
-								string zd4 = m_cmpList13[j] as string;
-								if (zc4 == zd4) {
+								string option = m_datListThirteen[i] as string;
+								string entry = m_cmpList13[j] as string;
+								if (option == entry) {
 									m_retList13.Add(m_datListThirteen[i]);
 								}
 							}
@@ -562,205 +562,205 @@ namespace RFModem.Gui {
 						// and result lists have.
 						if (1 == num) {
 							for (int j = 0; j < m_cmpList1.Count; j++) {
-								string zb5 = m_datListTwentyfive[i] as string;
-								string za5 = m_cmpList1[j] as string;
-								if (zb5 == za5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList1[j] as string;
+								if (option == entry) {
 									m_retList1.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (2 == num) {
 							for (int j = 0; j < m_cmpList2.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList2[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList2[j] as string;
+								if (option == entry) {
 									m_retList2.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (3 == num) {
 							for (int j = 0; j < m_cmpList3.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList3[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList3[j] as string;
+								if (option == entry) {
 									m_retList3.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (4 == num) {
 							for (int j = 0; j < m_cmpList4.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList4[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList4[j] as string;
+								if (option == entry) {
 									m_retList4.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (5 == num) {
 							for (int j = 0; j < m_cmpList5.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList5[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList5[j] as string;
+								if (option == entry) {
 									m_retList5.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (6 == num) {
 							for (int j = 0; j < m_cmpList6.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList6[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList6[j] as string;
+								if (option == entry) {
 									m_retList6.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (7 == num) {
 							for (int j = 0; j < m_cmpList7.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList7[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList7[j] as string;
+								if (option == entry) {
 									m_retList7.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (8 == num) {
 							for (int j = 0; j < m_cmpList8.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList8[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList8[j] as string;
+								if (option == entry) {
 									m_retList8.Add(m_datListTwentyfive[i]);
 								}
 							}
 
 						} else if (9 == num) {
 							for (int j = 0; j < m_cmpList9.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList9[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList9[j] as string;
+								if (option == entry) {
 									m_retList9.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (10 == num) {
 							for (int j = 0; j < m_cmpList10.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList10[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList10[j] as string;
+								if (option == entry) {
 									m_retList10.Add(m_datListTwentyfive[i]);
 								}
 							}
 
 						} else if (11 == num) {
 							for (int j = 0; j < m_cmpList11.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList11[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList11[j] as string;
+								if (option == entry) {
 									m_retList11.Add(m_datListTwentyfive[i]);
 								}
 							}
 
 						} else if (12 == num) {
 							for (int j = 0; j < m_cmpList12.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList12[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList12[j] as string;
+								if (option == entry) {
 									m_retList12.Add(m_datListTwentyfive[i]);
 								}
 							}
 
 						} else if (13 == num) {
 							for (int j = 0; j < m_cmpList13.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList13[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList13[j] as string;
+								if (option == entry) {
 									m_retList13.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (14 == num) {
 							for (int j = 0; j < m_cmpList14.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList14[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList14[j] as string;
+								if (option == entry) {
 									m_retList14.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (15 == num) {
 							for (int j = 0; j < m_cmpList15.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList15[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList15[j] as string;
+								if (option == entry) {
 									m_retList15.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (16 == num) {
 							for (int j = 0; j < m_cmpList16.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList16[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList16[j] as string;
+								if (option == entry) {
 									m_retList16.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (17 == num) {
 							for (int j = 0; j < m_cmpList17.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList17[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList17[j] as string;
+								if (option == entry) {
 									m_retList17.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (18 == num) {
 							for (int j = 0; j < m_cmpList18.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList18[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList18[j] as string;
+								if (option == entry) {
 									m_retList18.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (19 == num) {
 							for (int j = 0; j < m_cmpList19.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList19[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList19[j] as string;
+								if (option == entry) {
 									m_retList19.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (20 == num) {
 							for (int j = 0; j < m_cmpList20.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList20[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList20[j] as string;
+								if (option == entry) {
 									m_retList20.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (21 == num) {
 							for (int j = 0; j < m_cmpList21.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList21[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList21[j] as string;
+								if (option == entry) {
 									m_retList21.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (22 == num) {
 							for (int j = 0; j < m_cmpList22.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList22[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList22[j] as string;
+								if (option == entry) {
 									m_retList22.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (23 == num) {
 							for (int j = 0; j < m_cmpList23.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList23[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList23[j] as string;
+								if (option == entry) {
 									m_retList23.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (24 == num) {
 							for (int j = 0; j < m_cmpList24.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList24[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList24[j] as string;
+								if (option == entry) {
 									m_retList24.Add(m_datListTwentyfive[i]);
 								}
 							}
 						} else if (25 == num) {
 							for (int j = 0; j < m_cmpList25.Count; j++) {
-								string zc5 = m_datListTwentyfive[i] as string;
-								string zd5 = m_cmpList25[j] as string;
-								if (zc5 == zd5) {
+								string option = m_datListTwentyfive[i] as string;
+								string entry = m_cmpList25[j] as string;
+								if (option == entry) {
 									m_retList25.Add(m_datListTwentyfive[i]);
 								}
 							}

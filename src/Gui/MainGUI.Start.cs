@@ -257,15 +257,15 @@ namespace RFModem.Gui
             // 3 = keep.
             if (radAESKeyInit.Checked)
             {
-                node.serAESEncryptKeySetting(1);
+                node.setAESEncryptKeySetting(1);
             }
             else if (radAESKeyChange.Checked)
             {
-                node.serAESEncryptKeySetting(2);
+                node.setAESEncryptKeySetting(2);
             }
             else
             {
-                node.serAESEncryptKeySetting(3);
+                node.setAESEncryptKeySetting(3);
             }
             node.setAesEncryptKey1(txtEncryptionKey01.Text);
             node.setAesEncryptKey2(txtEncryptionKey02.Text);

@@ -146,10 +146,9 @@ namespace RFModem.Gui
         }
 
         /// <summary>
-        /// This sets the AES key-setting mode. The "ser" prefix is the name callers use, so
-        /// renaming it means changing every caller.
+        /// This sets the AES key-setting mode.
         /// </summary>
-        public void serAESEncryptKeySetting(int mode)
+        public void setAESEncryptKeySetting(int mode)
         {
             this.m_aesEncryptStructure.m_aesEncryptKeySetting = mode;
         }
@@ -240,9 +239,9 @@ namespace RFModem.Gui
         }
 
         /// <summary>
-        /// Returns the same field that serAESEncryptKeySetting writes.
+        /// Returns the same field that setAESEncryptKeySetting writes.
         /// </summary>
-        public int getASEKeySetEnable()
+        public int getAESEncryptKeySetting()
         {
             return this.m_aesEncryptStructure.m_aesEncryptKeySetting;
         }

@@ -21,11 +21,11 @@ namespace RFModem.Gui
         /// </summary>
         private int m_selectBindType;
         private int m_selectGroup;
-        private int m_tmpSelectIdx1, m_tmpSelectIdx2, m_tmpSelectIdx3, m_tmpSelectIdx4, m_tmpSelectIdx5;
-        private int m_tmpSelectIdx6, m_tmpSelectIdx7, m_tmpSelectIdx8, m_tmpSelectIdx9, m_tmpSelectIdx10;
-        private int m_tmpSelectIdx11, m_tmpSelectIdx12, m_tmpSelectIdx13, m_tmpSelectIdx14, m_tmpSelectIdx15;
-        private int m_tmpSelectIdx16, m_tmpSelectIdx17, m_tmpSelectIdx18, m_tmpSelectIdx19, m_tmpSelectIdx20;
-        private int m_tmpSelectIdx21, m_tmpSelectIdx22, m_tmpSelectIdx23, m_tmpSelectIdx24, m_tmpSelectIdx25;
+        private int m_selectIdx1, m_selectIdx2, m_selectIdx3, m_selectIdx4, m_selectIdx5;
+        private int m_selectIdx6, m_selectIdx7, m_selectIdx8, m_selectIdx9, m_selectIdx10;
+        private int m_selectIdx11, m_selectIdx12, m_selectIdx13, m_selectIdx14, m_selectIdx15;
+        private int m_selectIdx16, m_selectIdx17, m_selectIdx18, m_selectIdx19, m_selectIdx20;
+        private int m_selectIdx21, m_selectIdx22, m_selectIdx23, m_selectIdx24, m_selectIdx25;
         private string m_preText1, m_preText2, m_preText3, m_preText4, m_preText5;
         private string m_preText6, m_preText7, m_preText8, m_preText9, m_preText10;
         private string m_preText11, m_preText12, m_preText13, m_preText14, m_preText15;
@@ -100,31 +100,31 @@ namespace RFModem.Gui
         {
             m_selectBindType = 1;
             m_selectGroup = 0;
-            m_tmpSelectIdx1 = 0;
-            m_tmpSelectIdx2 = 0;
-            m_tmpSelectIdx3 = 0;
-            m_tmpSelectIdx4 = 0;
-            m_tmpSelectIdx5 = 0;
-            m_tmpSelectIdx6 = 0;
-            m_tmpSelectIdx7 = 0;
-            m_tmpSelectIdx8 = 0;
-            m_tmpSelectIdx9 = 0;
-            m_tmpSelectIdx10 = 0;
-            m_tmpSelectIdx11 = 0;
-            m_tmpSelectIdx12 = 0;
-            m_tmpSelectIdx13 = 0;
-            m_tmpSelectIdx14 = 0;
-            m_tmpSelectIdx15 = 0;
-            m_tmpSelectIdx16 = 0;
-            m_tmpSelectIdx17 = 0;
-            m_tmpSelectIdx18 = 0;
-            m_tmpSelectIdx19 = 0;
-            m_tmpSelectIdx20 = 0;
-            m_tmpSelectIdx21 = 0;
-            m_tmpSelectIdx22 = 0;
-            m_tmpSelectIdx23 = 0;
-            m_tmpSelectIdx24 = 0;
-            m_tmpSelectIdx25 = 0;
+            m_selectIdx1 = 0;
+            m_selectIdx2 = 0;
+            m_selectIdx3 = 0;
+            m_selectIdx4 = 0;
+            m_selectIdx5 = 0;
+            m_selectIdx6 = 0;
+            m_selectIdx7 = 0;
+            m_selectIdx8 = 0;
+            m_selectIdx9 = 0;
+            m_selectIdx10 = 0;
+            m_selectIdx11 = 0;
+            m_selectIdx12 = 0;
+            m_selectIdx13 = 0;
+            m_selectIdx14 = 0;
+            m_selectIdx15 = 0;
+            m_selectIdx16 = 0;
+            m_selectIdx17 = 0;
+            m_selectIdx18 = 0;
+            m_selectIdx19 = 0;
+            m_selectIdx20 = 0;
+            m_selectIdx21 = 0;
+            m_selectIdx22 = 0;
+            m_selectIdx23 = 0;
+            m_selectIdx24 = 0;
+            m_selectIdx25 = 0;
             m_modemID1 = "";
             m_modemID2 = "";
             m_modemID3 = "";
@@ -218,31 +218,31 @@ namespace RFModem.Gui
         /// <summary>
         /// Returns the stored index as it is, with no range check. It is 0 until set.
         /// </summary>
-        public int getSelectIdx1() { return m_tmpSelectIdx1; }
-        public int getSelectIdx2() { return m_tmpSelectIdx2; }
-        public int getSelectIdx3() { return m_tmpSelectIdx3; }
-        public int getSelectIdx4() { return m_tmpSelectIdx4; }
-        public int getSelectIdx5() { return m_tmpSelectIdx5; }
-        public int getSelectIdx6() { return m_tmpSelectIdx6; }
-        public int getSelectIdx7() { return m_tmpSelectIdx7; }
-        public int getSelectIdx8() { return m_tmpSelectIdx8; }
-        public int getSelectIdx9() { return m_tmpSelectIdx9; }
-        public int getSelectIdx10() { return m_tmpSelectIdx10; }
-        public int getSelectIdx11() { return m_tmpSelectIdx11; }
-        public int getSelectIdx12() { return m_tmpSelectIdx12; }
-        public int getSelectIdx13() { return m_tmpSelectIdx13; }
-        public int getSelectIdx14() { return m_tmpSelectIdx14; }
-        public int getSelectIdx15() { return m_tmpSelectIdx15; }
-        public int getSelectIdx16() { return m_tmpSelectIdx16; }
-        public int getSelectIdx17() { return m_tmpSelectIdx17; }
-        public int getSelectIdx18() { return m_tmpSelectIdx18; }
-        public int getSelectIdx19() { return m_tmpSelectIdx19; }
-        public int getSelectIdx20() { return m_tmpSelectIdx20; }
-        public int getSelectIdx21() { return m_tmpSelectIdx21; }
-        public int getSelectIdx22() { return m_tmpSelectIdx22; }
-        public int getSelectIdx23() { return m_tmpSelectIdx23; }
-        public int getSelectIdx24() { return m_tmpSelectIdx24; }
-        public int getSelectIdx25() { return m_tmpSelectIdx25; }
+        public int getSelectIdx1() { return m_selectIdx1; }
+        public int getSelectIdx2() { return m_selectIdx2; }
+        public int getSelectIdx3() { return m_selectIdx3; }
+        public int getSelectIdx4() { return m_selectIdx4; }
+        public int getSelectIdx5() { return m_selectIdx5; }
+        public int getSelectIdx6() { return m_selectIdx6; }
+        public int getSelectIdx7() { return m_selectIdx7; }
+        public int getSelectIdx8() { return m_selectIdx8; }
+        public int getSelectIdx9() { return m_selectIdx9; }
+        public int getSelectIdx10() { return m_selectIdx10; }
+        public int getSelectIdx11() { return m_selectIdx11; }
+        public int getSelectIdx12() { return m_selectIdx12; }
+        public int getSelectIdx13() { return m_selectIdx13; }
+        public int getSelectIdx14() { return m_selectIdx14; }
+        public int getSelectIdx15() { return m_selectIdx15; }
+        public int getSelectIdx16() { return m_selectIdx16; }
+        public int getSelectIdx17() { return m_selectIdx17; }
+        public int getSelectIdx18() { return m_selectIdx18; }
+        public int getSelectIdx19() { return m_selectIdx19; }
+        public int getSelectIdx20() { return m_selectIdx20; }
+        public int getSelectIdx21() { return m_selectIdx21; }
+        public int getSelectIdx22() { return m_selectIdx22; }
+        public int getSelectIdx23() { return m_selectIdx23; }
+        public int getSelectIdx24() { return m_selectIdx24; }
+        public int getSelectIdx25() { return m_selectIdx25; }
 
         /// <summary>
         /// Returns null until setUnit01 has been called.
@@ -355,31 +355,31 @@ namespace RFModem.Gui
         /// <summary>
         /// Stores any value without checking it, including negative ones.
         /// </summary>
-        public void setSelectIdx1(int idx) { m_tmpSelectIdx1 = idx; }
-        public void setSelectIdx2(int idx) { m_tmpSelectIdx2 = idx; }
-        public void setSelectIdx3(int idx) { m_tmpSelectIdx3 = idx; }
-        public void setSelectIdx4(int idx) { m_tmpSelectIdx4 = idx; }
-        public void setSelectIdx5(int idx) { m_tmpSelectIdx5 = idx; }
-        public void setSelectIdx6(int idx) { m_tmpSelectIdx6 = idx; }
-        public void setSelectIdx7(int idx) { m_tmpSelectIdx7 = idx; }
-        public void setSelectIdx8(int idx) { m_tmpSelectIdx8 = idx; }
-        public void setSelectIdx9(int idx) { m_tmpSelectIdx9 = idx; }
-        public void setSelectIdx10(int idx) { m_tmpSelectIdx10 = idx; }
-        public void setSelectIdx11(int idx) { m_tmpSelectIdx11 = idx; }
-        public void setSelectIdx12(int idx) { m_tmpSelectIdx12 = idx; }
-        public void setSelectIdx13(int idx) { m_tmpSelectIdx13 = idx; }
-        public void setSelectIdx14(int idx) { m_tmpSelectIdx14 = idx; }
-        public void setSelectIdx15(int idx) { m_tmpSelectIdx15 = idx; }
-        public void setSelectIdx16(int idx) { m_tmpSelectIdx16 = idx; }
-        public void setSelectIdx17(int idx) { m_tmpSelectIdx17 = idx; }
-        public void setSelectIdx18(int idx) { m_tmpSelectIdx18 = idx; }
-        public void setSelectIdx19(int idx) { m_tmpSelectIdx19 = idx; }
-        public void setSelectIdx20(int idx) { m_tmpSelectIdx20 = idx; }
-        public void setSelectIdx21(int idx) { m_tmpSelectIdx21 = idx; }
-        public void setSelectIdx22(int idx) { m_tmpSelectIdx22 = idx; }
-        public void setSelectIdx23(int idx) { m_tmpSelectIdx23 = idx; }
-        public void setSelectIdx24(int idx) { m_tmpSelectIdx24 = idx; }
-        public void setSelectIdx25(int idx) { m_tmpSelectIdx25 = idx; }
+        public void setSelectIdx1(int idx) { m_selectIdx1 = idx; }
+        public void setSelectIdx2(int idx) { m_selectIdx2 = idx; }
+        public void setSelectIdx3(int idx) { m_selectIdx3 = idx; }
+        public void setSelectIdx4(int idx) { m_selectIdx4 = idx; }
+        public void setSelectIdx5(int idx) { m_selectIdx5 = idx; }
+        public void setSelectIdx6(int idx) { m_selectIdx6 = idx; }
+        public void setSelectIdx7(int idx) { m_selectIdx7 = idx; }
+        public void setSelectIdx8(int idx) { m_selectIdx8 = idx; }
+        public void setSelectIdx9(int idx) { m_selectIdx9 = idx; }
+        public void setSelectIdx10(int idx) { m_selectIdx10 = idx; }
+        public void setSelectIdx11(int idx) { m_selectIdx11 = idx; }
+        public void setSelectIdx12(int idx) { m_selectIdx12 = idx; }
+        public void setSelectIdx13(int idx) { m_selectIdx13 = idx; }
+        public void setSelectIdx14(int idx) { m_selectIdx14 = idx; }
+        public void setSelectIdx15(int idx) { m_selectIdx15 = idx; }
+        public void setSelectIdx16(int idx) { m_selectIdx16 = idx; }
+        public void setSelectIdx17(int idx) { m_selectIdx17 = idx; }
+        public void setSelectIdx18(int idx) { m_selectIdx18 = idx; }
+        public void setSelectIdx19(int idx) { m_selectIdx19 = idx; }
+        public void setSelectIdx20(int idx) { m_selectIdx20 = idx; }
+        public void setSelectIdx21(int idx) { m_selectIdx21 = idx; }
+        public void setSelectIdx22(int idx) { m_selectIdx22 = idx; }
+        public void setSelectIdx23(int idx) { m_selectIdx23 = idx; }
+        public void setSelectIdx24(int idx) { m_selectIdx24 = idx; }
+        public void setSelectIdx25(int idx) { m_selectIdx25 = idx; }
 
         /// <summary>
         /// Stores the value as it is, and null is allowed.
@@ -779,7 +779,7 @@ namespace RFModem.Gui
             // 0xFF means no match. It is returned for an unknown group, for text that matches no
             // entry in the group, and for null text. No valid code is above 0x60, so 0xFF cannot
             // clash with a real code.
-            byte index = 0xFF;
+            byte key = 0xFF;
 
             // The group is shifted to 0-based before the switch, so group 0 or anything above 5
             // falls through and returns 0xFF.
@@ -788,73 +788,73 @@ namespace RFModem.Gui
                 case 0:
                     // Matching uses string ==, so the text must equal the table entry exactly,
                     // including case and spaces. Text from another language's table gives 0xFF.
-                    if(m_st.getString(69)==str) { index = 0x00; }
-                    else if(m_st.getString(70)==str) { index = 0x40; }
+                    if(m_st.getString(69)==str) { key = 0x00; }
+                    else if(m_st.getString(70)==str) { key = 0x40; }
                     break;
                 case 1:
-                    if(m_st.getString(71)==str) { index=0x00; }
-                    else if(m_st.getString(72)==str) { index=0x20; }
-                    else if(m_st.getString(73)==str) { index = 0x40; }
-                    else if(m_st.getString(74)==str) { index = 0x60; }
+                    if(m_st.getString(71)==str) { key=0x00; }
+                    else if(m_st.getString(72)==str) { key=0x20; }
+                    else if(m_st.getString(73)==str) { key = 0x40; }
+                    else if(m_st.getString(74)==str) { key = 0x60; }
                     break;
                 case 2:
                     // Group 3 steps by 0x10. For example, table 78 gives 0x30.
-                    if(m_st.getString(75)==str) { index=0x00; }
-                    else if(m_st.getString(76)==str) { index=0x10; }
-                    else if(m_st.getString(77)==str) { index=0x20; }
-                    else if(m_st.getString(78)==str) { index=0x30; }
-                    else if(m_st.getString(79)==str) { index = 0x40; }
-                    else if(m_st.getString(80)==str) { index = 0x50; }
-                    else if(m_st.getString(81)==str) { index = 0x60; }
+                    if(m_st.getString(75)==str) { key=0x00; }
+                    else if(m_st.getString(76)==str) { key=0x10; }
+                    else if(m_st.getString(77)==str) { key=0x20; }
+                    else if(m_st.getString(78)==str) { key=0x30; }
+                    else if(m_st.getString(79)==str) { key = 0x40; }
+                    else if(m_st.getString(80)==str) { key = 0x50; }
+                    else if(m_st.getString(81)==str) { key = 0x60; }
                     break;
                 case 3:
                     // Group 4 steps by 0x08. For example, table 86 is the 5th entry and gives
                     // 0x20, which is 4 * 8.
-                    if(m_st.getString(82)==str) { index=0x00; }
-                    else if(m_st.getString(83)==str) { index=0x08; }
-                    else if(m_st.getString(84)==str) { index=0x10; }
-                    else if(m_st.getString(85)==str) { index=0x18; }
-                    else if(m_st.getString(86)==str) { index=0x20; }
-                    else if(m_st.getString(87)==str) { index=0x28; }
-                    else if(m_st.getString(88)==str) { index=0x30; }
-                    else if(m_st.getString(89)==str) { index=0x38; }
-                    else if(m_st.getString(90)==str) { index=0x40; }
-                    else if(m_st.getString(91)==str) { index=0x48; }
-                    else if(m_st.getString(92)==str) { index=0x50; }
-                    else if(m_st.getString(93)==str) { index=0x58; }
-                    else if(m_st.getString(94)==str) { index=0x60; }
+                    if(m_st.getString(82)==str) { key=0x00; }
+                    else if(m_st.getString(83)==str) { key=0x08; }
+                    else if(m_st.getString(84)==str) { key=0x10; }
+                    else if(m_st.getString(85)==str) { key=0x18; }
+                    else if(m_st.getString(86)==str) { key=0x20; }
+                    else if(m_st.getString(87)==str) { key=0x28; }
+                    else if(m_st.getString(88)==str) { key=0x30; }
+                    else if(m_st.getString(89)==str) { key=0x38; }
+                    else if(m_st.getString(90)==str) { key=0x40; }
+                    else if(m_st.getString(91)==str) { key=0x48; }
+                    else if(m_st.getString(92)==str) { key=0x50; }
+                    else if(m_st.getString(93)==str) { key=0x58; }
+                    else if(m_st.getString(94)==str) { key=0x60; }
                     break;
                 case 4:
                     // Group 5 steps by 0x04. For example, the 4th entry (table 98) gives 0x0C,
                     // which is 3 * 4.
-                    if(m_st.getString(95)==str) { index=0x00; }
-                    else if(m_st.getString(96)==str) { index=0x04; }
-                    else if(m_st.getString(97)==str) { index=0x08; }
-                    else if(m_st.getString(98)==str) { index=0x0C; }
-                    else if(m_st.getString(99)==str) { index=0x10; }
-                    else if(m_st.getString(100)==str) { index=0x14; }
-                    else if(m_st.getString(101)==str) { index=0x18; }
-                    else if(m_st.getString(102)==str) { index=0x1C; }
-                    else if(m_st.getString(103)==str) { index=0x20; }
-                    else if(m_st.getString(104)==str) { index=0x24; }
-                    else if(m_st.getString(105)==str) { index=0x28; }
-                    else if(m_st.getString(106)==str) { index=0x2C; }
-                    else if(m_st.getString(107)==str) { index=0x30; }
-                    else if(m_st.getString(108)==str) { index=0x34; }
-                    else if(m_st.getString(109)==str) { index=0x38; }
-                    else if(m_st.getString(110)==str) { index=0x3C; }
-                    else if(m_st.getString(111)==str) { index=0x40; }
-                    else if(m_st.getString(112)==str) { index=0x44; }
-                    else if(m_st.getString(113)==str) { index=0x48; }
-                    else if(m_st.getString(114)==str) { index=0x4C; }
-                    else if(m_st.getString(115)==str) { index=0x50; }
-                    else if(m_st.getString(116)==str) { index=0x54; }
-                    else if(m_st.getString(117)==str) { index=0x58; }
-                    else if(m_st.getString(118)==str) { index=0x5C; }
-                    else if(m_st.getString(119)==str) { index=0x60; }
+                    if(m_st.getString(95)==str) { key=0x00; }
+                    else if(m_st.getString(96)==str) { key=0x04; }
+                    else if(m_st.getString(97)==str) { key=0x08; }
+                    else if(m_st.getString(98)==str) { key=0x0C; }
+                    else if(m_st.getString(99)==str) { key=0x10; }
+                    else if(m_st.getString(100)==str) { key=0x14; }
+                    else if(m_st.getString(101)==str) { key=0x18; }
+                    else if(m_st.getString(102)==str) { key=0x1C; }
+                    else if(m_st.getString(103)==str) { key=0x20; }
+                    else if(m_st.getString(104)==str) { key=0x24; }
+                    else if(m_st.getString(105)==str) { key=0x28; }
+                    else if(m_st.getString(106)==str) { key=0x2C; }
+                    else if(m_st.getString(107)==str) { key=0x30; }
+                    else if(m_st.getString(108)==str) { key=0x34; }
+                    else if(m_st.getString(109)==str) { key=0x38; }
+                    else if(m_st.getString(110)==str) { key=0x3C; }
+                    else if(m_st.getString(111)==str) { key=0x40; }
+                    else if(m_st.getString(112)==str) { key=0x44; }
+                    else if(m_st.getString(113)==str) { key=0x48; }
+                    else if(m_st.getString(114)==str) { key=0x4C; }
+                    else if(m_st.getString(115)==str) { key=0x50; }
+                    else if(m_st.getString(116)==str) { key=0x54; }
+                    else if(m_st.getString(117)==str) { key=0x58; }
+                    else if(m_st.getString(118)==str) { key=0x5C; }
+                    else if(m_st.getString(119)==str) { key=0x60; }
                     break;
             }
-            return index;
+            return key;
         }
     }
 }
