@@ -1379,15 +1379,10 @@ namespace RFModem.Gui
         // 機能追加（2021/05/03）Z8000A対応      
         public bool checkSettingToolData(bool errMsgFlg)
         {
-            // ret only takes part in the message condition below and is never reassigned.
-            bool ret = true;
-
             // Z8000A対応のためにツール側をWS-Z8000Aのみサポートするため、以下の処理を追加
             if (!(m_model == "WS-Z8000A") && !(m_model == "")) //ツールの判断に使うパラメータ"m_model"       
             {
-                // ret is never changed from true, so this condition is the same as errMsgFlg: the
-                // message shows only when the caller asks for messages.
-                if (ret == errMsgFlg) MessageBox.Show(m_st.getString(64), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Hand);   //64:Filed to Open Config File
+                if (errMsgFlg) MessageBox.Show(m_st.getString(64), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Hand);   //64:Filed to Open Config File
                 // An empty model passes, and so do files that have no MODEL element, because
                 // XmlSerializer leaves the constructor's "" in place. Any other name fails. A file
                 // saved through setConfigData always carries the one accepted name.

@@ -288,10 +288,6 @@ namespace RFModem.Gui
             int tmp;
             // Hex digits in both cases; for example, "0aF9" uses only characters from this set.
             string KEYSET = "0123456789abcdefABCDEF";
-            string keyX;
-
-            string err;
-            string sub;
             // ErrCheck gets the version read from the file before any key is checked.
             ErrCheck ch = new ErrCheck();
             ch.setVersion(m_version);
@@ -435,11 +431,7 @@ namespace RFModem.Gui
                                     // this call.
                                     if (m_aesEncryptKey1.Length == 4)
                                     {
-                                        // keyX, err and sub are all set to KEYSET before each
-                                        // call, so every call below passes the same four strings
-                                        // whatever order they are written in.
-                                        keyX = KEYSET; err = KEYSET; sub = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey1, keyX, err, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey1, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -447,8 +439,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey2.Length == 4)
                                     {
-                                        sub = KEYSET; err = KEYSET; keyX = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey2, err, keyX, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey2, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -456,8 +447,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey3.Length == 4)
                                     {
-                                        sub = KEYSET; keyX = KEYSET; err = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey3, keyX, err, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey3, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -465,8 +455,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey4.Length == 4)
                                     {
-                                        sub = KEYSET; keyX = KEYSET; err = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey4, keyX, err, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey4, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -474,8 +463,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey5.Length == 4)
                                     {
-                                        err = KEYSET; keyX = KEYSET; sub = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey5, err, keyX, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey5, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -483,8 +471,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey6.Length == 4)
                                     {
-                                        err = KEYSET; sub = KEYSET; keyX = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey6, err, sub, keyX, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey6, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -492,8 +479,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey7.Length == 4)
                                     {
-                                        keyX = KEYSET; sub = KEYSET; err = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey7, keyX, sub, err, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey7, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -501,8 +487,7 @@ namespace RFModem.Gui
                                     }
                                     if (m_aesEncryptKey8.Length == 4)
                                     {
-                                        keyX = KEYSET; err = KEYSET; sub = KEYSET;
-                                        if (ch.checkStrFourth(m_aesEncryptKey8, keyX, err, sub, KEYSET) != true)
+                                        if (ch.checkStrFourth(m_aesEncryptKey8, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                         {
                                             if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                             return false;
@@ -524,8 +509,7 @@ namespace RFModem.Gui
                                             {
                                                 if (m_aesEncryptKey9.Length == 4)
                                                 {
-                                                    keyX = KEYSET; sub = KEYSET; err = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey9, keyX, sub, err, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey9, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -533,8 +517,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey10.Length == 4)
                                                 {
-                                                    sub = KEYSET; keyX = KEYSET; err = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey10, sub, keyX, err, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey10, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -542,8 +525,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey11.Length == 4)
                                                 {
-                                                    sub = KEYSET; err = KEYSET; keyX = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey11, sub, err, keyX, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey11, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -551,8 +533,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey12.Length == 4)
                                                 {
-                                                    err = KEYSET; keyX = KEYSET; sub = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey12, err, keyX, sub, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey12, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -560,8 +541,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey13.Length == 4)
                                                 {
-                                                    err = KEYSET; sub = KEYSET;  keyX = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey13, err, sub, keyX, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey13, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -569,8 +549,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey14.Length == 4)
                                                 {
-                                                    sub = KEYSET; err = KEYSET;  keyX = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey14, sub, err, keyX, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey14, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -578,8 +557,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey15.Length == 4)
                                                 {
-                                                    err = KEYSET; keyX = KEYSET; sub = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey15, err, keyX, sub, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey15, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
@@ -587,8 +565,7 @@ namespace RFModem.Gui
                                                 }
                                                 if (m_aesEncryptKey16.Length == 4)
                                                 {
-                                                    err = KEYSET; sub = KEYSET; keyX = KEYSET;
-                                                    if (ch.checkStrFourth(m_aesEncryptKey16, err, sub, keyX, KEYSET) != true)
+                                                    if (ch.checkStrFourth(m_aesEncryptKey16, KEYSET, KEYSET, KEYSET, KEYSET) != true)
                                                     {
                                                         if (BOOL_TRUE == errMsgFlg) { System.Windows.Forms.MessageBox.Show(m_st.getString(17), m_st.getString(2), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                                         return false;
