@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using BindingIdMaskType = RfModem.Domain.Common.BindingIdMaskType;
 
 namespace RFModem.Gui
 {
@@ -227,17 +228,17 @@ namespace RFModem.Gui
 	    public bool checkBindingEntryKey(byte mask, byte key) {
 		    switch(mask)
 		    {
-		    case 0xc0:
+		    case BindingIdMaskType.Num256G:
 			    if (key != 0x00 && key != 0x40) {
 				    return false;
 			    }
 			    break;
-		    case 0xe0:
+		    case BindingIdMaskType.Num128G:
 			    if (key != 0x00 && key != 0x20 && key != 0x40 && key != 0x60) {
 				    return false;
 			    }
 			    break;
-		    case 0xf0:
+		    case BindingIdMaskType.Num64G:
 			    if (key != 0x00 && key != 0x10
 				    && key != 0x20 && key != 0x30
 				    && key != 0x40 && key != 0x50
@@ -245,7 +246,7 @@ namespace RFModem.Gui
 				    return false;
 			    }
 			    break;
-		    case 0xf8:
+		    case BindingIdMaskType.Num32G:
 			    if (key != 0x00 && key != 0x08
 				    && key != 0x10 && key != 0x18
 				    && key != 0x20 && key != 0x28
@@ -256,7 +257,7 @@ namespace RFModem.Gui
 				    return false;
 			    }
 			    break;
-		    case 0xfc:
+		    case BindingIdMaskType.Num25G:
 			    if (key != 0x00 && key != 0x04 && key != 0x08 && key != 0x0c
 				    && key != 0x10 && key != 0x14 && key != 0x18 && key != 0x1c
 				    && key != 0x20 && key != 0x24 && key != 0x28 && key != 0x2c

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Xml.Serialization;
+using BindingIdMaskType = RfModem.Domain.Common.BindingIdMaskType;
 
 namespace RFModem.Gui
 {
@@ -699,19 +700,19 @@ namespace RFModem.Gui
             // Only these five exact masks are handled. Any other byte returns null.
             switch(select)
             {
-                case 0xC0:
+                case BindingIdMaskType.Num256G:
                     if(0x00 == key) { res=m_st.getString(69); }
                     else if(0x40 == key) { res=m_st.getString(70); }
                     break;
                 // Steps by 0x20, giving the codes 0x00, 0x20, 0x40 and 0x60.
-                case 0xE0:
+                case BindingIdMaskType.Num128G:
                     if(0x00 == key) { res=m_st.getString(71); }
                     else if(0x20 == key) { res=m_st.getString(72); }
                     else if(0x40 == key) { res=m_st.getString(73); }
                     else if(0x60 == key) { res=m_st.getString(74); }
                     break;
                 // Steps by 0x10, giving seven codes from 0x00 to 0x60.
-                case 0xF0:
+                case BindingIdMaskType.Num64G:
                     if(0x00 == key) { res=m_st.getString(75); }
                     else if(0x10 == key) { res=m_st.getString(76); }
                     else if(0x20 == key) { res=m_st.getString(77); }
@@ -721,7 +722,7 @@ namespace RFModem.Gui
                     else if(0x60 == key) { res=m_st.getString(81); }
                     break;
                 // Steps by 0x08, giving thirteen codes from 0x00 to 0x60.
-                case 0xF8:
+                case BindingIdMaskType.Num32G:
                     if(0x00 == key) { res=m_st.getString(82); }
                     else if(0x08 == key) { res=m_st.getString(83); }
                     else if(0x10 == key) { res=m_st.getString(84); }
@@ -737,7 +738,7 @@ namespace RFModem.Gui
                     else if(0x60 == key) { res=m_st.getString(94); }
                     break;
                 // Steps by 0x04, giving twenty-five codes from 0x00 to 0x60.
-                case 0xFC:
+                case BindingIdMaskType.Num25G:
                     if(0x00 == key) { res=m_st.getString(95); }
                     else if(0x04 == key) { res=m_st.getString(96); }
                     else if(0x08 == key) { res=m_st.getString(97); }
