@@ -143,16 +143,16 @@ namespace RfModem.Domain.App
             }
             else
             {
-                ElfEditorResult_5037 temp;
+                ElfEditorResult_5037 editorResult;
 
                 m_editor.FileName = fileName;
 
-                temp = m_editor.Open();
+                editorResult = m_editor.Open();
                 {
-                    if (ElfEditorResult_5037.Success == temp)
+                    if (ElfEditorResult_5037.Success == editorResult)
                     {
-                        temp = m_editor.Load();
-                        if (ElfEditorResult_5037.Success == temp)
+                        editorResult = m_editor.Load();
+                        if (ElfEditorResult_5037.Success == editorResult)
                         {
                             // The in-memory settings are replaced only when the load succeeds; on
                             // any failure they keep their previous values.
@@ -161,7 +161,7 @@ namespace RfModem.Domain.App
                             m_wirelessinfo = m_editor.WirelessinfoConfig;
                             m_didoinfo = m_editor.DidoinfoConfig;
                         }
-                        else if (ElfEditorResult_5037.ErrUnsupported != temp)
+                        else if (ElfEditorResult_5037.ErrUnsupported != editorResult)
                         {
                             result = AppResult_Z5037.ErrElfLoad;
                         }
@@ -178,7 +178,7 @@ namespace RfModem.Domain.App
                             result = AppResult_Z5037.ErrElfLoad;
                         }
                     }
-                    else if (ElfEditorResult_5037.ErrUnsupported != temp)
+                    else if (ElfEditorResult_5037.ErrUnsupported != editorResult)
                     {
                         result = AppResult_Z5037.ErrElfLoad;
                     }
@@ -206,12 +206,12 @@ namespace RfModem.Domain.App
             }
             else
             {
-                ElfEditorResult_5037 temp;
+                ElfEditorResult_5037 editorResult;
 
                 m_editor.FileName = fileName;
 
-                temp = m_editor.Open();
-                if (ElfEditorResult_5037.Success == temp)
+                editorResult = m_editor.Open();
+                if (ElfEditorResult_5037.Success == editorResult)
                 {
                     // The settings are handed to the editor only after Open succeeds, so an
                     // unopened file never receives them.
@@ -236,7 +236,7 @@ namespace RfModem.Domain.App
                         result = AppResult_Z5037.ErrElfStore;
                     }
                 }
-                else if (ElfEditorResult_5037.ErrUnsupported != temp)
+                else if (ElfEditorResult_5037.ErrUnsupported != editorResult)
                 {
                     result = AppResult_Z5037.ErrElfStore;
                 }

@@ -155,16 +155,15 @@ namespace RfModem.Domain.Common
         /// <summary>
         /// DI状態遅延時間
         /// </summary>
-        private DidoinfoDiDelay m_DoDiDelay;
+        private DidoinfoDiDelay m_DiDelay;
 
         /// <summary>
         /// DI状態遅延時間を設定および取得
         /// </summary>
         public DidoinfoDiDelay DiDelay
         {
-            // The field m_DoDiDelay backs DiDelay despite its Do prefix.
-            get { return m_DoDiDelay; }
-            set { m_DoDiDelay = value; }
+            get { return m_DiDelay; }
+            set { m_DiDelay = value; }
         }
     }
 }

@@ -319,10 +319,10 @@ namespace RfModem.Domain.Firmware
         /// </summary>
         int SymbolDataToAwt(ulong data)
         {
-            uint s_awt = (uint)data;
-            if (25 >= s_awt)
+            uint awt = (uint)data;
+            if (25 >= awt)
             {
-                return (int)s_awt;
+                return (int)awt;
             }
             else
             {

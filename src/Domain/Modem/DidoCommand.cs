@@ -249,9 +249,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoOffDelay doOffDelay = CommandDataToDoOffDelay(response);
+            Common.DidoinfoDoOffDelay echoed = CommandDataToDoOffDelay(response);
 
-            if (dooffdelay == doOffDelay)
+            if (dooffdelay == echoed)
             {
                 if (m_didoinfo.DoOffDelay != dooffdelay)
                 {
@@ -285,9 +285,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoOnDelay doOnDelay = CommandDataToDoOnDelay(response);
+            Common.DidoinfoDoOnDelay echoed = CommandDataToDoOnDelay(response);
 
-            if (doondelay == doOnDelay)
+            if (doondelay == echoed)
             {
                 if (m_didoinfo.DoOnDelay != doondelay)
                 {
@@ -332,9 +332,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoKeepTime doKeepTime = CommandDataToDoKeepTime(response);
+            Common.DidoinfoDoKeepTime echoed = CommandDataToDoKeepTime(response);
 
-            if (dokeeptime == doKeepTime)
+            if (dokeeptime == echoed)
             {
                 if (m_didoinfo.DoKeepTime != dokeeptime)
                 {
@@ -378,9 +378,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoKeepSignal doKeepSignal = CommandDataToDoKeepSignal(response);
+            Common.DidoinfoDoKeepSignal echoed = CommandDataToDoKeepSignal(response);
 
-            if (dokeepsignal == doKeepSignal)
+            if (dokeepsignal == echoed)
             {
                 if (m_didoinfo.DoKeepSignal != dokeepsignal)
                 {
@@ -417,9 +417,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDiDelay diDelay = CommandDataToDiDelay(response);
+            Common.DidoinfoDiDelay echoed = CommandDataToDiDelay(response);
 
-            if (didelay == diDelay)
+            if (didelay == echoed)
             {
                 if (m_didoinfo.DiDelay != didelay)
                 {
@@ -525,13 +525,13 @@ namespace RfModem.Domain.Modem
         {
             Common.DidoinfoDoInvert Do1invert;
 
-            Char dolinver = Convert.ToChar(response.Substring(15, 1));
+            Char mark = Convert.ToChar(response.Substring(15, 1));
 
-            if (dolinver == 'a')
+            if (mark == 'a')
             {
                 Do1invert = Common.DidoinfoDoInvert.NONINVERT;
             }
-            else if (dolinver == 'b')
+            else if (mark == 'b')
             {
                 Do1invert = Common.DidoinfoDoInvert.INVERT;
             }
@@ -546,13 +546,13 @@ namespace RfModem.Domain.Modem
         {
             Common.DidoinfoDoInvert Do2invert;
 
-            Char do2linver = Convert.ToChar(response.Substring(21, 1));
+            Char mark = Convert.ToChar(response.Substring(21, 1));
 
-            if (do2linver == 'a')
+            if (mark == 'a')
             {
                 Do2invert = Common.DidoinfoDoInvert.NONINVERT;
             }
-            else if (do2linver == 'b')
+            else if (mark == 'b')
             {
                 Do2invert = Common.DidoinfoDoInvert.INVERT;
             }
@@ -567,13 +567,13 @@ namespace RfModem.Domain.Modem
         {
             Common.DidoinfoDoInvert Do3invert;
 
-            Char do3linver = Convert.ToChar(response.Substring(27, 1));
+            Char mark = Convert.ToChar(response.Substring(27, 1));
 
-            if (do3linver == 'a')
+            if (mark == 'a')
             {
                 Do3invert = Common.DidoinfoDoInvert.NONINVERT;
             }
-            else if (do3linver == 'b')
+            else if (mark == 'b')
             {
                 Do3invert = Common.DidoinfoDoInvert.INVERT;
             }
@@ -681,11 +681,11 @@ namespace RfModem.Domain.Modem
         /// These encoders repeat the checks used inline in DidoCommand's setters, so
         /// Z5037DidoCommand can build each command in a single expression.
         /// </summary>
-        public static UInt32 Do1BindToCommandData(Common.DidoinfoDoBind response)
+        public static UInt32 Do1BindToCommandData(Common.DidoinfoDoBind value)
         {
             UInt32 commandData1;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoBind.DI1:
                     commandData1 = 1;
@@ -703,11 +703,11 @@ namespace RfModem.Domain.Modem
             return commandData1;
         }
 
-        public static UInt32 Do2BindToCommandData(Common.DidoinfoDoBind response)
+        public static UInt32 Do2BindToCommandData(Common.DidoinfoDoBind value)
         {
             UInt32 commandData2;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoBind.DI1:
                     commandData2 = 1;
@@ -725,11 +725,11 @@ namespace RfModem.Domain.Modem
             return commandData2;
         }
 
-        public static UInt32 Do3BindToCommandData(Common.DidoinfoDoBind response)
+        public static UInt32 Do3BindToCommandData(Common.DidoinfoDoBind value)
         {
             UInt32 commandData3;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoBind.DI1:
                     commandData3 = 1;
@@ -747,11 +747,11 @@ namespace RfModem.Domain.Modem
             return commandData3;
         }
 
-        public static UInt32 Do1InvertToCommandData(Common.DidoinfoDoInvert response)
+        public static UInt32 Do1InvertToCommandData(Common.DidoinfoDoInvert value)
         {
             UInt32 commandData1;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoInvert.NONINVERT:
                     commandData1 = 0;
@@ -766,11 +766,11 @@ namespace RfModem.Domain.Modem
             return commandData1;
         }
 
-        public static UInt32 Do2InvertToCommandData(Common.DidoinfoDoInvert response)
+        public static UInt32 Do2InvertToCommandData(Common.DidoinfoDoInvert value)
         {
             UInt32 commandData2;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoInvert.NONINVERT:
                     commandData2 = 0;
@@ -785,11 +785,11 @@ namespace RfModem.Domain.Modem
             return commandData2;
         }
 
-        public static UInt32 Do3InvertToCommandData(Common.DidoinfoDoInvert response)
+        public static UInt32 Do3InvertToCommandData(Common.DidoinfoDoInvert value)
         {
             UInt32 commandData3;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoInvert.NONINVERT:
                     commandData3 = 0;
@@ -804,39 +804,39 @@ namespace RfModem.Domain.Modem
             return commandData3;
         }
 
-        public static UInt32 DoOffDelayToCommandData(Common.DidoinfoDoOffDelay response)
+        public static UInt32 DoOffDelayToCommandData(Common.DidoinfoDoOffDelay value)
         {
-            return (UInt32)response;
+            return (UInt32)value;
         }
 
-        public static UInt32 DoOnDelayToCommandData(Common.DidoinfoDoOnDelay response)
+        public static UInt32 DoOnDelayToCommandData(Common.DidoinfoDoOnDelay value)
         {
-            return (UInt32)response;
+            return (UInt32)value;
         }
 
         /// <summary>
         /// Applies the same 30 to 3600 rule, with the INVALID_KEEP_TIME exception, as
         /// SetDoKeepTime.
         /// </summary>
-        public static UInt32 DoKeepTimeToCommandData(Common.DidoinfoDoKeepTime response)
+        public static UInt32 DoKeepTimeToCommandData(Common.DidoinfoDoKeepTime value)
         {
-            if (Common.DidoinfoDoKeepTime.INVALID_KEEP_TIME != response)
+            if (Common.DidoinfoDoKeepTime.INVALID_KEEP_TIME != value)
             {
-                if ((30 > (Int32)response)
-                 || (3600 < (Int32)response))
+                if ((30 > (Int32)value)
+                 || (3600 < (Int32)value))
                 {
                     throw CommandResult.ErrOutOfRange;
                 }
             }
 
-            return (UInt32)response;
+            return (UInt32)value;
         }
 
-        public static UInt32 DoKeepSignalToCommandData(Common.DidoinfoDoKeepSignal response)
+        public static UInt32 DoKeepSignalToCommandData(Common.DidoinfoDoKeepSignal value)
         {
             UInt32 commandData;
 
-            switch (response)
+            switch (value)
             {
                 case Common.DidoinfoDoKeepSignal.OFF:
                     commandData = 0;
@@ -854,11 +854,11 @@ namespace RfModem.Domain.Modem
         /// <summary>
         /// Values up to 100 are passed through unchanged; anything larger throws ErrOutOfRange.
         /// </summary>
-        public static UInt32 DiDelayToCommandData(Common.DidoinfoDiDelay response)
+        public static UInt32 DiDelayToCommandData(Common.DidoinfoDiDelay value)
         {
-            if ((UInt32)response <= 100)
+            if ((UInt32)value <= 100)
             {
-                return (UInt32)response;
+                return (UInt32)value;
             }
 
             throw CommandResult.ErrOutOfRange;

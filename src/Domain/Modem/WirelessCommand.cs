@@ -230,10 +230,10 @@ namespace RfModem.Domain.Modem
         /// <summary>
         /// Command values are 0-based, unlike the firmware symbol codes that start at 1.
         /// </summary>
-        public static uint ChmodeToCommandData(WirelessinfoChMode response)
+        public static uint ChmodeToCommandData(WirelessinfoChMode value)
         {
             uint commanddata;
-            switch (response)
+            switch (value)
             {
                 case WirelessinfoChMode.CH24to37:
                     commanddata = 0;
@@ -249,10 +249,10 @@ namespace RfModem.Domain.Modem
         }
 
 
-        public static uint OpmodeToCommandData(WirelessinfoOpMode response)
+        public static uint OpmodeToCommandData(WirelessinfoOpMode value)
         {
             uint commanddata;
-            switch (response)
+            switch (value)
             {
                 case WirelessinfoOpMode.FSK:
                     commanddata = 0;
@@ -271,20 +271,20 @@ namespace RfModem.Domain.Modem
         /// The enum's numeric value is sent as is, so its members must equal the channel numbers
         /// the modem expects.
         /// </summary>
-        public static uint ChToCommandData(WirelessinfoCh response)
+        public static uint ChToCommandData(WirelessinfoCh value)
         {
-            return (uint)response;
+            return (uint)value;
         }
 
 
-        public static uint IdToCommandData(WirelessinfoNodeId response)
+        public static uint IdToCommandData(WirelessinfoNodeId value)
         {
-            return (uint)response;
+            return (uint)value;
         }
 
-        public static uint GrpIdToCommandData(WirelessinfoGrpId response)
+        public static uint GrpIdToCommandData(WirelessinfoGrpId value)
         {
-            return (uint)response;
+            return (uint)value;
         }
 
         #endregion

@@ -15,7 +15,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static  bool IsConnect()
         {
-            bool m_result = false;
+            bool connected = false;
             string resBuf,SendStr;
             SendStr = "~CONNECT?";
             /** Transmission command */
@@ -25,22 +25,22 @@ namespace RfModem.Domain.Modem
             // instead of throwing.
             if (0 == String.Compare(resBuf, "ok"))
             {
-                m_result = true;
+                connected = true;
             } else {
                 Command.Send(SendStr);	/*~CONNECT?<CR>*/
                 resBuf = Command.Receive();
                 if (0 == String.Compare(resBuf, "ok")) {
-                    m_result = true;
+                    connected = true;
                 }
             }
-            return m_result;
+            return connected;
         }
 
         public static bool GetSoftwareName()
         {
             string resBuf;
 
-            bool m_result = false;
+            bool gotName = false;
 
             /** Transmission command */
             Command.Send("~NAME?");	/*~NAME?<CR>*/
@@ -53,10 +53,10 @@ namespace RfModem.Domain.Modem
             Command.m_nodeinfo.SoftwareName = resBuf;
 
             if (!String.IsNullOrEmpty(resBuf))  {
-                m_result = true;
+                gotName = true;
             }
 
-            return m_result;
+            return gotName;
 
         }
 
@@ -1043,7 +1043,7 @@ namespace RfModem.Domain.Modem
         /// </summary>
         public static unsafe void ParseCommandDataOfEncryptKey(string response, uint idx, uint* retKey)
         {
-            string retStr = response;
+            string rest = response;
 
             int pos = response.IndexOf(',');
 
@@ -1055,13 +1055,13 @@ namespace RfModem.Domain.Modem
             }
             else
             {
-                string first = response.Substring(0, pos);
+                string field = response.Substring(0, pos);
 
                 uint data1,cnt;
                 // Convert.ToByte with base 16 throws if the text is not hex or is above 0xFF. A
                 // malformed field therefore surfaces as a format or overflow exception, not as
                 // CommandResult.
-                data1 = (uint)Convert.ToByte(first.Substring(17),16);
+                data1 = (uint)Convert.ToByte(field.Substring(17),16);
 
                 if ((idx -1) == 0)
                 {
@@ -1069,14 +1069,14 @@ namespace RfModem.Domain.Modem
                 }
                 else
                 {
-                    // cnt is the 0-based index of the field just cut off retStr. Each pass drops
+                    // cnt is the 0-based index of the field just cut off rest. Each pass drops
                     // everything up to and including the previous comma.
                     cnt = 1;
 
                     do
                     {
-                        retStr = retStr.Substring(pos+1);
-                        pos = retStr.IndexOf(',');
+                        rest = rest.Substring(pos+1);
+                        pos = rest.IndexOf(',');
                         // A missing comma before the last field means fewer than 16 fields, so the
                         // reply is rejected.
                         if (-1 == pos)
@@ -1085,8 +1085,8 @@ namespace RfModem.Domain.Modem
                         }
                         else
                         {
-                            first = retStr.Substring(0, pos);
-                            data1 = (uint)Convert.ToByte(first.Substring(0),16);
+                            field = rest.Substring(0, pos);
+                            data1 = (uint)Convert.ToByte(field.Substring(0),16);
                             if ((idx-1) == cnt) {
                                 *retKey = (uint)data1;
                                 break;
@@ -1099,9 +1099,9 @@ namespace RfModem.Domain.Modem
                     // cnt reaches 15 only when idx asked for the last field. The text after the
                     // final comma is then parsed as that byte.
                     if (cnt == 16-1) {
-                        retStr = retStr.Substring(pos+1);
-                        first = retStr.Substring(0, retStr.Length);
-                        *retKey = (uint)Convert.ToByte(first.Substring(0),16);
+                        rest = rest.Substring(pos+1);
+                        field = rest.Substring(0, rest.Length);
+                        *retKey = (uint)Convert.ToByte(field.Substring(0),16);
                     }
 
                 }
@@ -1348,16 +1348,16 @@ namespace RfModem.Domain.Modem
 
         public static NodeinfoEncryptEnable CommandDataToEncryptEnable(string response)
         {
-            string match;
-            string wrongparam;
-            match = "net encryption is enable";
-            wrongparam = "net encryption is disable";
+            string enableText;
+            string disableText;
+            enableText = "net encryption is enable";
+            disableText = "net encryption is disable";
 
-            if (0 == String.Compare(response, wrongparam))
+            if (0 == String.Compare(response, disableText))
             {
                 return NodeinfoEncryptEnable.Disable;
             }
-            else if (0 == String.Compare(response, match))
+            else if (0 == String.Compare(response, enableText))
             {
                 return NodeinfoEncryptEnable.Enable;
             }

@@ -118,9 +118,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoOffDelay doOffDelay = CommandDataToDoOffDelay(response);
+            Common.DidoinfoDoOffDelay echoed = CommandDataToDoOffDelay(response);
 
-            if (dooffdelay == doOffDelay)
+            if (dooffdelay == echoed)
             {
                 if (m_didoinfo.DoOffDelay != dooffdelay)
                 {
@@ -148,9 +148,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoOnDelay doOnDelay = CommandDataToDoOnDelay(response);
+            Common.DidoinfoDoOnDelay echoed = CommandDataToDoOnDelay(response);
 
-            if (doondelay == doOnDelay)
+            if (doondelay == echoed)
             {
                 if (m_didoinfo.DoOnDelay != doondelay)
                 {
@@ -182,9 +182,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoKeepTime doKeepTime = CommandDataToDoKeepTime(response);
+            Common.DidoinfoDoKeepTime echoed = CommandDataToDoKeepTime(response);
 
-            if (dokeeptime == doKeepTime)
+            if (dokeeptime == echoed)
             {
                 if (m_didoinfo.DoKeepTime != dokeeptime)
                 {
@@ -212,9 +212,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDoKeepSignal doKeepSignal = CommandDataToDoKeepSignal(response);
+            Common.DidoinfoDoKeepSignal echoed = CommandDataToDoKeepSignal(response);
 
-            if (dokeepsignal == doKeepSignal)
+            if (dokeepsignal == echoed)
             {
                 if (m_didoinfo.DoKeepSignal != dokeepsignal)
                 {
@@ -246,9 +246,9 @@ namespace RfModem.Domain.Modem
 
             string response = Command.Receive();
 
-            Common.DidoinfoDiDelay diDelay = CommandDataToDiDelay(response);
+            Common.DidoinfoDiDelay echoed = CommandDataToDiDelay(response);
 
-            if (didelay == diDelay)
+            if (didelay == echoed)
             {
                 if (m_didoinfo.DiDelay != didelay)
                 {
