@@ -89,8 +89,7 @@ namespace RfModem.Domain.App
                         // After a connect-and-read or a write, only the node info is taken back
                         // from Command; communication, protocol and binding keep their current
                         // values.
-                        Nodeinfo nodeInfo = Command.m_nodeinfo;
-                        m_nodeinfo = nodeInfo;                        
+                        m_nodeinfo = Command.m_nodeinfo;
                     }
                     else
                     {
@@ -106,19 +105,13 @@ namespace RfModem.Domain.App
                         m_status = AppStatus.Active;
                         // A plain connect copies all four settings from Command, replacing
                         // whatever was loaded from a file.
-                        Communication communication = Command.m_communication;
+                        m_communication = Command.m_communication;
 
-                        m_communication = communication;
+                        m_nodeinfo = Command.m_nodeinfo;
 
-                        Nodeinfo nodeInfo = Command.m_nodeinfo;
+                        m_protocol = Command.m_protocol;
 
-                        m_nodeinfo = nodeInfo;
-
-                        Protocol protocol = Command.m_protocol;
-                        m_protocol = protocol;
-
-                        Binding binding = Command.m_binding;
-                        m_binding = binding;
+                        m_binding = Command.m_binding;
 
                     }
                     else
@@ -164,14 +157,11 @@ namespace RfModem.Domain.App
                     {
                         // Binding is not part of the image, so a load leaves the binding from the
                         // last connect unchanged.
-                        Communication communication = m_editor.CommunicationConfig;
-                        m_communication = communication;
+                        m_communication = m_editor.CommunicationConfig;
 
-                        Nodeinfo nodeInfo = m_editor.NodeinfoConfig;
-                        m_nodeinfo = nodeInfo;
+                        m_nodeinfo = m_editor.NodeinfoConfig;
 
-                        Protocol protocol = m_editor.ProtocolConfig;
-                        m_protocol = protocol;
+                        m_protocol = m_editor.ProtocolConfig;
                     }
                     else
                     {
@@ -339,8 +329,7 @@ namespace RfModem.Domain.App
             }
             // The result text is copied on success and failure alike, so Result always describes
             // the last operation.
-            String result = Command.m_result;
-            m_result = result;            
+            m_result = Command.m_result;
         }
         private void ConnectingAndReading(object sender, DoWorkEventArgs e)
         {
@@ -360,8 +349,7 @@ namespace RfModem.Domain.App
                     e.Result = AppCompletedCode.Unsupported;
                 }
             }
-            String result = Command.m_result;
-            m_result = result;            
+            m_result = Command.m_result;
         }
         private void Writing(object sender, DoWorkEventArgs e)
         {
@@ -390,8 +378,7 @@ namespace RfModem.Domain.App
                     e.Result = AppCompletedCode.ConnectError;
                 }
             }
-            String result = Command.m_result;
-            m_result = result;
+            m_result = Command.m_result;
         }
         private void InitWriting(object sender, DoWorkEventArgs e)
         {
@@ -413,8 +400,7 @@ namespace RfModem.Domain.App
                     e.Result = AppCompletedCode.ConnectError;
                 }
             }
-            String result = Command.m_result;
-            m_result = result;
+            m_result = Command.m_result;
         }
     }
 }

@@ -68,9 +68,6 @@ namespace RfModem.Domain.Modem
         public static bool GetAllParam()
         {
             string resBuf;
-            string resBuf2;
-            string resBuf3;
-            string resBuf7 ;
 
             /** Transmission command */
             Command.Send("~ALLPARAM?");	/*~ALLPARAM?<CR>*/
@@ -94,19 +91,16 @@ namespace RfModem.Domain.Modem
 
             /* Process for AES Encryption enable */
             Command.Send("~NETENCENABLE?");
-            resBuf2 = Command.Receive();
-            Command.m_nodeinfo.AESEncryptEnable = CommandDataToAESEncryptEnable(resBuf2);
+            Command.m_nodeinfo.AESEncryptEnable = CommandDataToAESEncryptEnable(Command.Receive());
             /*Process end */ 
 
             /* ~AWT? */
             Command.Send("~AWT?");
-            resBuf3 = Command.Receive();
-            Command.m_communication.Awt = CommandDataToAwt(resBuf3);
+            Command.m_communication.Awt = CommandDataToAwt(Command.Receive());
 
             /* Process for AES Encryption type */
             Command.Send("~AESMODE?");
-            resBuf7 = Command.Receive();
-            Command.m_nodeinfo.AESEncryptType = CommandDataToAESEncryptType(resBuf7);
+            Command.m_nodeinfo.AESEncryptType = CommandDataToAESEncryptType(Command.Receive());
             /* Process end */
 
 
@@ -1065,7 +1059,7 @@ namespace RfModem.Domain.Modem
 
                 if ((idx -1) == 0)
                 {
-                    *retKey =  (uint)data1;
+                    *retKey =  data1;
                 }
                 else
                 {
@@ -1088,7 +1082,7 @@ namespace RfModem.Domain.Modem
                             field = rest.Substring(0, pos);
                             data1 = (uint)Convert.ToByte(field.Substring(0),16);
                             if ((idx-1) == cnt) {
-                                *retKey = (uint)data1;
+                                *retKey = data1;
                                 break;
                             }
                         }
