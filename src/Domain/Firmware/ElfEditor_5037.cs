@@ -54,33 +54,33 @@ namespace RfModem.Domain.Firmware
             {
                 // Native codes -1 to -8 map to specific errors, and any other nonzero code maps to
                 // ErrStatus.
-                switch (ElfApi.ElfApiEnd(elfHandle))
+                switch ((ElfApi.ELF_API_STATUS)ElfApi.ElfApiEnd(elfHandle))
                 {
-                    case -8:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNSUPPORTED:
                         result = ElfEditorResult_5037.ErrUnsupported;
                         break;
-                    case -7:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNKNOWN_SYMBOL:
                         result = ElfEditorResult_5037.ErrUnknownSymbol;
                         break;
-                    case -6:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_WRITE:
                         result = ElfEditorResult_5037.ErrFileWrite;
                         break;
-                    case -5:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_READ:
                         result = ElfEditorResult_5037.ErrFileRead;
                         break;
-                    case -4:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_CLOSE:
                         result = ElfEditorResult_5037.ErrFileClose;
                         break;
-                    case -3:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_OPEN:
                         result = ElfEditorResult_5037.ErrFileOpen;
                         break;
-                    case -2:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_STATUS:
                         result = ElfEditorResult_5037.ErrStatus;
                         break;
-                    case -1:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER:
                         result = ElfEditorResult_5037.ErrParameter;
                         break;
-                    case 0:
+                    case ElfApi.ELF_API_STATUS.ELF_API_STATUS_SUCCESS:
                         result = ElfEditorResult_5037.Success;
                         // The handle is cleared only on success, so after a failed End the handle
                         // is still held and End can be called again.
@@ -102,33 +102,33 @@ namespace RfModem.Domain.Firmware
         public ElfEditorResult_5037 Close()
         {
             ElfEditorResult_5037 result = ElfEditorResult_5037.Success;
-            switch (ElfApi.ElfApiClose(m_elfHandle))
+            switch ((ElfApi.ELF_API_STATUS)ElfApi.ElfApiClose(m_elfHandle))
             {
-                case -8:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNSUPPORTED:
                     result = ElfEditorResult_5037.ErrUnsupported;
                     break;
-                case -7:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNKNOWN_SYMBOL:
                     result = ElfEditorResult_5037.ErrUnknownSymbol;
                     break;
-                case -6:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_WRITE:
                     result = ElfEditorResult_5037.ErrFileWrite;
                     break;
-                case -5:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_READ:
                     result = ElfEditorResult_5037.ErrFileRead;
                     break;
-                case -4:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_CLOSE:
                     result = ElfEditorResult_5037.ErrFileClose;
                     break;
-                case -3:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_OPEN:
                     result = ElfEditorResult_5037.ErrFileOpen;
                     break;
-                case -2:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_STATUS:
                     result = ElfEditorResult_5037.ErrStatus;
                     break;
-                case -1:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER:
                     result = ElfEditorResult_5037.ErrParameter;
                     break;
-                case 0:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_SUCCESS:
                     result = ElfEditorResult_5037.Success;
                     break;
                 default:
@@ -696,33 +696,33 @@ namespace RfModem.Domain.Firmware
         ElfEditorResult_5037 Convert(int elfApiResult)
         {
             ElfEditorResult_5037 result;
-            switch (elfApiResult)
+            switch ((ElfApi.ELF_API_STATUS)elfApiResult)
             {
-                case -8:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNSUPPORTED:
                     result = ElfEditorResult_5037.ErrUnsupported;
                     break;
-                case -7:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_UNKNOWN_SYMBOL:
                     result = ElfEditorResult_5037.ErrUnknownSymbol;
                     break;
-                case -6:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_WRITE:
                     result = ElfEditorResult_5037.ErrFileWrite;
                     break;
-                case -5:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_READ:
                     result = ElfEditorResult_5037.ErrFileRead;
                     break;
-                case -4:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_CLOSE:
                     result = ElfEditorResult_5037.ErrFileClose;
                     break;
-                case -3:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_FILE_OPEN:
                     result = ElfEditorResult_5037.ErrFileOpen;
                     break;
-                case -2:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_STATUS:
                     result = ElfEditorResult_5037.ErrStatus;
                     break;
-                case -1:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_ERR_PARAMETER:
                     result = ElfEditorResult_5037.ErrParameter;
                     break;
-                case 0:
+                case ElfApi.ELF_API_STATUS.ELF_API_STATUS_SUCCESS:
                     result = ElfEditorResult_5037.Success;
                     break;
                 default:

@@ -535,7 +535,7 @@ namespace RfModem.Domain.Modem
             if (0 == String.Compare(response, "node was initialized"))
             {
                 // After initialisation, only a UART link is reopened.
-                if (m_portIF == 1) //UART
+                if (m_portIF == (int)CommandIFType.UART) //UART
                 {
                     Close();
                     Thread.Sleep(500);
@@ -580,7 +580,7 @@ namespace RfModem.Domain.Modem
             }
             else
             {
-                interfac = 1;
+                interfac = (int)CommandIFType.UART;
             }
             m_portIF = interfac;
         }
@@ -614,7 +614,7 @@ namespace RfModem.Domain.Modem
                        ((7 != m_current.DataBits) ||
                         (Parity.None != m_current.Parity)))
                     {
-                        if (1 == m_portIF)
+                        if ((int)CommandIFType.UART == m_portIF)
                         {
                             Close();
                             Thread.Sleep(500);
@@ -668,7 +668,7 @@ namespace RfModem.Domain.Modem
                        ((7 != m_current.DataBits) || 
                         (Parity.None != m_current.Parity)))
                     {
-                        if (1 == m_portIF)
+                        if ((int)CommandIFType.UART == m_portIF)
                         {
                             Close();
                             Thread.Sleep(500);
@@ -724,7 +724,7 @@ namespace RfModem.Domain.Modem
                        ((7 != m_current.DataBits) ||
                         (Parity.None != m_current.Parity)))
                     {
-                        if (1 == m_portIF)
+                        if ((int)CommandIFType.UART == m_portIF)
                         {
                             Close();
                             Thread.Sleep(500);
@@ -775,7 +775,7 @@ namespace RfModem.Domain.Modem
                        ((7 != m_current.DataBits) ||
                         (Parity.None != m_current.Parity)))
                     {
-                        if (1 == m_portIF)
+                        if ((int)CommandIFType.UART == m_portIF)
                         {
                             Close();
                             Thread.Sleep(500);
@@ -823,7 +823,7 @@ namespace RfModem.Domain.Modem
             {
                 m_current.IntfPort = intfport;
 
-                if (1 == m_portIF)
+                if ((int)CommandIFType.UART == m_portIF)
                 {   //// UART
                     Close();
                     Thread.Sleep(500);
@@ -870,7 +870,7 @@ namespace RfModem.Domain.Modem
             if (handshake == convFlowControl)
             {
                 m_current.FlowControl = handshake;
-                if (1 == m_portIF)
+                if ((int)CommandIFType.UART == m_portIF)
                 {
                     Close();
                     Thread.Sleep(500);
@@ -2281,15 +2281,15 @@ namespace RfModem.Domain.Modem
 
             if (0 == String.Compare(response, "INVALID"))
             {
-                return 0;
+                return (int)CommandIFType.Invalid;
             }
             else if (0 == String.Compare(response, "UART"))
             {
-                return 1;
+                return (int)CommandIFType.UART;
             }
             else if (0 == String.Compare(response, "USB"))
             {
-                return 2;
+                return (int)CommandIFType.USB;
             }
             else
             {
@@ -3415,19 +3415,19 @@ namespace RfModem.Domain.Modem
         {
             switch (mask)
             {
-                case 192:
+                case BindingIdMaskType.Num256G:
                     Check2GroupsKey(key);
                     break;
-                case 224:
+                case BindingIdMaskType.Num128G:
                     Check4GroupsKey(key);
                     break;
-                case 240:
+                case BindingIdMaskType.Num64G:
                     Check7GroupsKey(key);
                     break;
-                case 248:
+                case BindingIdMaskType.Num32G:
                     Check13GroupsKey(key);
                     break;
-                case 252:
+                case BindingIdMaskType.Num25G:
                     Check25GroupsKey(key);
                     break;
                 default:
