@@ -206,7 +206,7 @@ namespace RFModem.Gui {
 
 				 // The array order must match the unit numbers, because element i is treated as
 				 // unit i + 1.
-				 TextBox[] st = new TextBox[ 99 ] {
+				 TextBox[] unitBoxes = new TextBox[ 99 ] {
 										txtUnit01,
 										txtUnit02,
 										txtUnit03,
@@ -309,14 +309,14 @@ namespace RFModem.Gui {
 										};
 				// Group binding does not use per-unit numbers. All 99 unit boxes are reset to
 				// their own 1-based number on a white background, so no earlier highlight remains.
-				for ( int i = 0; i < st.Length; i++) {
+				for ( int i = 0; i < unitBoxes.Length; i++) {
 					String index = Convert.ToString( i + 1);
-					st[i].Text = index;
-					st[i].BackColor = Color.White;
+					unitBoxes[i].Text = index;
+					unitBoxes[i].BackColor = Color.White;
 				}
 				break;
 			case 2:
-				TextBox[] lt = new TextBox[ 99 ] {
+				TextBox[] eachUnitBoxes = new TextBox[ 99 ] {
 							txtUnit01,
 							txtUnit02,
 							txtUnit03,
@@ -417,9 +417,9 @@ namespace RFModem.Gui {
 							txtUnit98,
 							txtUnit99
 							};
-				 // Saved unit values are listed in the same order as the boxes above. lts[i] and
-				 // lt[i] must always refer to the same unit.
-				 string[] lts = new string[99] {
+				 // Saved unit values are listed in the same order as the boxes above.
+				 // savedUnits[i] and eachUnitBoxes[i] must always refer to the same unit.
+				 string[] savedUnits = new string[99] {
 									setting.m_unit01,
 									setting.m_unit02,
 									setting.m_unit03,
@@ -522,25 +522,25 @@ namespace RFModem.Gui {
 									};
 				 // Every unit box is reset to its default number first, so that only the saved
 				 // overrides below change from the default.
-				 for ( int i = 0; i < lt.Length; i++) {
+				 for ( int i = 0; i < eachUnitBoxes.Length; i++) {
 					 String index = Convert.ToString( i + 1);
-					 lt[i].Text = index;
-					 lt[i].BackColor = Color.White;
+					 eachUnitBoxes[i].Text = index;
+					 eachUnitBoxes[i].BackColor = Color.White;
 				 }
-				 for ( int i = 0; i < lts.Length; i++) {
+				 for ( int i = 0; i < savedUnits.Length; i++) {
 					 // An empty saved entry keeps the default number for that unit. Only entries
 					 // that differ from the 1-based position are shown and highlighted. For
 					 // example, slot 5 holding "5" stays white, while slot 5 holding "12" shows 12
 					 // on PaleGreen.
-					 if ( lts[i] != "") {
+					 if ( savedUnits[i] != "") {
 						 String index = Convert.ToString( i + 1);
 						 // The value is already a string, so "{0:D}" leaves it unchanged. The
 						 // comparison below is therefore a plain text match: "05" differs from "5"
 						 // and is highlighted.
-						 String text  = String.Format( "{0:D}", lts[i]);
+						 String text  = String.Format( "{0:D}", savedUnits[i]);
 						 if ( text != index) {
-							 lt[i].Text = text;
-							 lt[i].BackColor = Color.PaleGreen;
+							 eachUnitBoxes[i].Text = text;
+							 eachUnitBoxes[i].BackColor = Color.PaleGreen;
 						 }
 					 }
 				 }

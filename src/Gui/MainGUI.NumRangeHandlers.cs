@@ -505,7 +505,7 @@ namespace RFModem.Gui
 						}
 						else if (((myCmbAry[num - 1].SelectedItem as string) != m_select.getCmbText(num)))
 						{
-							string etc = myCmbAry[(num - 1)].Items[select].ToString();
+							string pickedText = myCmbAry[(num - 1)].Items[select].ToString();
 
 							for (int i = 0; i < 2; i++)
 							{
@@ -516,7 +516,7 @@ namespace RFModem.Gui
 									// text appears at most once per box.
 									for (int j = 1; j < myCmbAry[i].Items.Count; j++)
 									{
-										if ((myCmbAry[i].Items[j].ToString() == etc))
+										if ((myCmbAry[i].Items[j].ToString() == pickedText))
 										{
 											myCmbAry[i].Items.RemoveAt(j);
 											break;
@@ -556,7 +556,7 @@ namespace RFModem.Gui
 						}
 						else if (((myCmbAry[num - 1].SelectedItem as string) != m_select.getCmbText(num)))
 						{
-							string etc = myCmbAry[(num - 1)].Items[select].ToString();
+							string pickedText = myCmbAry[(num - 1)].Items[select].ToString();
 
 							for (int i = 0; i < 4; i++)
 							{
@@ -564,7 +564,7 @@ namespace RFModem.Gui
 								{
 									for (int j = 1; j < myCmbAry[i].Items.Count; j++)
 									{
-										if ((myCmbAry[i].Items[j].ToString() == etc))
+										if ((myCmbAry[i].Items[j].ToString() == pickedText))
 										{
 											myCmbAry[i].Items.RemoveAt(j);
 											break;
@@ -598,7 +598,7 @@ namespace RFModem.Gui
 						}
 						else if (((myCmbAry[num - 1].SelectedItem as string) != m_select.getCmbText(num)))
 						{
-							string etc = myCmbAry[(num - 1)].Items[select].ToString();
+							string pickedText = myCmbAry[(num - 1)].Items[select].ToString();
 
 							for (int i = 0; i < 7; i++)
 							{
@@ -606,7 +606,7 @@ namespace RFModem.Gui
 								{
 									for (int j = 1; j < myCmbAry[i].Items.Count; j++)
 									{
-										if ((myCmbAry[i].Items[j].ToString() == etc))
+										if ((myCmbAry[i].Items[j].ToString() == pickedText))
 										{
 											myCmbAry[i].Items.RemoveAt(j);
 											break;
@@ -641,7 +641,7 @@ namespace RFModem.Gui
 						}
 						else if (((myCmbAry[num - 1].SelectedItem as string) != m_select.getCmbText(num)))
 						{
-							string etc = myCmbAry[(num - 1)].Items[select].ToString();
+							string pickedText = myCmbAry[(num - 1)].Items[select].ToString();
 
 							for (int i = 0; i < 13; i++)
 							{
@@ -649,7 +649,7 @@ namespace RFModem.Gui
 								{
 									for (int j = 1; j < myCmbAry[i].Items.Count; j++)
 									{
-										if ((myCmbAry[i].Items[j].ToString() == etc))
+										if ((myCmbAry[i].Items[j].ToString() == pickedText))
 										{
 											myCmbAry[i].Items.RemoveAt(j);
 											break;
@@ -686,7 +686,7 @@ namespace RFModem.Gui
 						}
 						else if (((myCmbAry[num - 1].SelectedItem as string) != m_select.getCmbText(num)))
 						{
-							string etc = myCmbAry[(num - 1)].Items[select].ToString();
+							string pickedText = myCmbAry[(num - 1)].Items[select].ToString();
 
 							for (int i = 0; i < 25; i++)
 							{
@@ -695,7 +695,7 @@ namespace RFModem.Gui
 								{
 									for (int j = 1; j < myCmbAry[i].Items.Count; j++)
 									{
-										if ((myCmbAry[i].Items[j].ToString() == etc))
+										if ((myCmbAry[i].Items[j].ToString() == pickedText))
 										{
 											myCmbAry[i].Items.RemoveAt(j);
 											break;
@@ -759,8 +759,8 @@ namespace RFModem.Gui
 			//配列初期化
 			m_sort.clearCmpList();
 
-			//Setting File内に記述されていたリモートSWを再度配列化
-			string[] sLocalSwAry = new string[25] { myCmbAry[0].SelectedItem as string, myCmbAry[1].SelectedItem as string, myCmbAry[2].SelectedItem as string, myCmbAry[3].SelectedItem as string,
+			// Each range list's selected text, saved before the refill below and put back after it.
+			string[] selectedTexts = new string[25] { myCmbAry[0].SelectedItem as string, myCmbAry[1].SelectedItem as string, myCmbAry[2].SelectedItem as string, myCmbAry[3].SelectedItem as string,
 													myCmbAry[4].SelectedItem as string, myCmbAry[5].SelectedItem as string, myCmbAry[6].SelectedItem as string, myCmbAry[7].SelectedItem as string,
 													myCmbAry[8].SelectedItem as string, myCmbAry[9].SelectedItem as string, myCmbAry[10].SelectedItem as string, myCmbAry[11].SelectedItem as string,
 													myCmbAry[12].SelectedItem as string, myCmbAry[13].SelectedItem as string, myCmbAry[14].SelectedItem as string, myCmbAry[15].SelectedItem as string,
@@ -800,7 +800,7 @@ namespace RFModem.Gui
 
 					// The selection is restored by text. If the saved text is no longer among the
 					// items, WinForms leaves the selection unchanged instead of throwing.
-					myCmbAry[i].SelectedItem = sLocalSwAry[i];
+					myCmbAry[i].SelectedItem = selectedTexts[i];
 				}
 			}//for( int i=0; i<max_num; i++ )
 

@@ -508,7 +508,7 @@ namespace RFModem.Gui {
 		private void Setting(bool init) {
 			bool bValue = true;
 
-			string strPath, strBasePath, FullName, Name, Extension;
+			string strPath, strBasePath, extension, dirPath, baseName;
 			RfModem.Domain.Common.Nodeinfo nodeinfo;
 			ErrCheck err = new ErrCheck();
 			ApplicationConfig setting;
@@ -578,9 +578,9 @@ namespace RFModem.Gui {
 					//デフォルトファイルの名称取得
 					strPath = this.openFileDialog1.FileName;
 
-					Name = null;
-					Extension = null;
-					FullName = null;
+					dirPath = null;
+					baseName = null;
+					extension = null;
 
 					// An empty FileName means no default file has been chosen, so there is nothing
 					// to back up or replace.
@@ -590,21 +590,21 @@ namespace RFModem.Gui {
 					}
 
 					try {
-						Name = System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\";
-						Extension = System.IO.Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
-						FullName = System.IO.Path.GetExtension(openFileDialog1.FileName);
+						dirPath = System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\";
+						baseName = System.IO.Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
+						extension = System.IO.Path.GetExtension(openFileDialog1.FileName);
 					} catch (Exception) {
 						MessageBox.Show(m_st.getString(59), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
 					}
 
 					//デフォルトファイル自身の上書き保存を防止
-					strBasePath = Name + Extension;
+					strBasePath = dirPath + baseName;
 
 					// A chosen file with the .tmp extension would have the same path as the
 					// temporary file, so the copy and store steps below would overwrite the
 					// default file itself.
-					if (".tmp" == FullName ) {
+					if (".tmp" == extension ) {
 						MessageBox.Show(m_st.getString(56), m_st.getString(1), MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
 					}

@@ -109,87 +109,87 @@ namespace RFModem.Gui
         private RfModem.Domain.Common.Protocol getProtocolConfigConvert()
         {
             bool blCheck = true;
-            RfModem.Domain.Common.Protocol pProtrocolConfig = new RfModem.Domain.Common.Protocol();
+            RfModem.Domain.Common.Protocol pProtocolConfig = new RfModem.Domain.Common.Protocol();
 
             // Packet Through
-            if (cmbPType.SelectedIndex == 0) { pProtrocolConfig.ThroughMode = ProtocolThrough.Mark; }
-            else if (cmbPType.SelectedIndex == 1) { pProtrocolConfig.ThroughMode = ProtocolThrough.Time; }
+            if (cmbPType.SelectedIndex == 0) { pProtocolConfig.ThroughMode = ProtocolThrough.Mark; }
+            else if (cmbPType.SelectedIndex == 1) { pProtocolConfig.ThroughMode = ProtocolThrough.Time; }
 
             // Packet
-            pProtrocolConfig.SilentChar = Convert.ToByte(txtSilentInterval.Text, 10);
+            pProtocolConfig.SilentChar = Convert.ToByte(txtSilentInterval.Text, 10);
             // Start and end codes are entered in hex, while offsets and lengths are entered in
             // decimal. A value above 255 in either base throws an OverflowException.
-            pProtrocolConfig.PacketStartCode = Convert.ToByte(txtPStartCode.Text, 16);
-            pProtrocolConfig.PacketEndCode = Convert.ToByte(txtPEndCode.Text, 16);
-            pProtrocolConfig.PacketOffset = Convert.ToByte(txtPOffset.Text, 10);
-            pProtrocolConfig.PacketStartCode2nd = Convert.ToByte(txtPStartCode2nd.Text, 16);
-            pProtrocolConfig.PacketEndCode2nd = Convert.ToByte(txtPEndCode2nd.Text, 16);
-            pProtrocolConfig.PacketOffset2nd = Convert.ToByte(txtPOffset2nd.Text, 10);
+            pProtocolConfig.PacketStartCode = Convert.ToByte(txtPStartCode.Text, 16);
+            pProtocolConfig.PacketEndCode = Convert.ToByte(txtPEndCode.Text, 16);
+            pProtocolConfig.PacketOffset = Convert.ToByte(txtPOffset.Text, 10);
+            pProtocolConfig.PacketStartCode2nd = Convert.ToByte(txtPStartCode2nd.Text, 16);
+            pProtocolConfig.PacketEndCode2nd = Convert.ToByte(txtPEndCode2nd.Text, 16);
+            pProtocolConfig.PacketOffset2nd = Convert.ToByte(txtPOffset2nd.Text, 10);
 
             //Number Type
-            if (cmbSType.SelectedIndex == 0) { pProtrocolConfig.DeviEnable = ProtocolDeviEnable.Disable; }
-            else if (cmbSType.SelectedIndex == 1) { pProtrocolConfig.DeviEnable = ProtocolDeviEnable.Enable; }
-            else if (cmbSType.SelectedIndex == 2) { pProtrocolConfig.DeviEnable = ProtocolDeviEnable.Fix; }
+            if (cmbSType.SelectedIndex == 0) { pProtocolConfig.DeviEnable = ProtocolDeviEnable.Disable; }
+            else if (cmbSType.SelectedIndex == 1) { pProtocolConfig.DeviEnable = ProtocolDeviEnable.Enable; }
+            else if (cmbSType.SelectedIndex == 2) { pProtocolConfig.DeviEnable = ProtocolDeviEnable.Fix; }
 
             // ID Format2
-            if (chk2ndFormat.Checked == false) { pProtrocolConfig.Fmt2Enable = ProtocolFmt2Enable.Disable; }
-            else if (chk2ndFormat.Checked == blCheck) { pProtrocolConfig.Fmt2Enable = ProtocolFmt2Enable.Enable; }
+            if (chk2ndFormat.Checked == false) { pProtocolConfig.Fmt2Enable = ProtocolFmt2Enable.Disable; }
+            else if (chk2ndFormat.Checked == blCheck) { pProtocolConfig.Fmt2Enable = ProtocolFmt2Enable.Enable; }
 
             //Source
-            pProtrocolConfig.AddressOffset = Convert.ToByte(txtSOffset.Text, 10);
+            pProtocolConfig.AddressOffset = Convert.ToByte(txtSOffset.Text, 10);
             // AddressLength is a byte, so lengths above 255 throw rather than truncate.
-            pProtrocolConfig.AddressLength = Convert.ToByte(txtSLength.Text, 10);
-            if (cmbSForm.SelectedIndex == 0) { pProtrocolConfig.AddressFormat = ProtocolFormat.DecimalNumber; }
-            else if (cmbSForm.SelectedIndex == 1) { pProtrocolConfig.AddressFormat = ProtocolFormat.HexadecimalNumber; }
-            else if (cmbSForm.SelectedIndex == 2) { pProtrocolConfig.AddressFormat = ProtocolFormat.LittleEndian; }
-            else if (cmbSForm.SelectedIndex == 3) { pProtrocolConfig.AddressFormat = ProtocolFormat.BigEndian; }
+            pProtocolConfig.AddressLength = Convert.ToByte(txtSLength.Text, 10);
+            if (cmbSForm.SelectedIndex == 0) { pProtocolConfig.AddressFormat = ProtocolFormat.DecimalNumber; }
+            else if (cmbSForm.SelectedIndex == 1) { pProtocolConfig.AddressFormat = ProtocolFormat.HexadecimalNumber; }
+            else if (cmbSForm.SelectedIndex == 2) { pProtocolConfig.AddressFormat = ProtocolFormat.LittleEndian; }
+            else if (cmbSForm.SelectedIndex == 3) { pProtocolConfig.AddressFormat = ProtocolFormat.BigEndian; }
 
             //Source Format2
-            pProtrocolConfig.AddressOffset2nd = Convert.ToByte(txtSOffset2nd.Text, 10);
-            pProtrocolConfig.AddressLength2nd = Convert.ToByte(txtSLength2nd.Text, 10);
+            pProtocolConfig.AddressOffset2nd = Convert.ToByte(txtSOffset2nd.Text, 10);
+            pProtocolConfig.AddressLength2nd = Convert.ToByte(txtSLength2nd.Text, 10);
             // The second-format source fields are always parsed, even when chk2ndFormat is off, so
             // they must still hold valid numbers.
-            if (cmbSForm2nd.SelectedIndex == 0) { pProtrocolConfig.AddressFormat2nd = ProtocolFormat.DecimalNumber; }
-            else if (cmbSForm2nd.SelectedIndex == 1) { pProtrocolConfig.AddressFormat2nd = ProtocolFormat.HexadecimalNumber; }
-            else if (cmbSForm2nd.SelectedIndex == 2) { pProtrocolConfig.AddressFormat2nd = ProtocolFormat.LittleEndian; }
-            else if (cmbSForm2nd.SelectedIndex == 3) { pProtrocolConfig.AddressFormat2nd = ProtocolFormat.BigEndian; }
+            if (cmbSForm2nd.SelectedIndex == 0) { pProtocolConfig.AddressFormat2nd = ProtocolFormat.DecimalNumber; }
+            else if (cmbSForm2nd.SelectedIndex == 1) { pProtocolConfig.AddressFormat2nd = ProtocolFormat.HexadecimalNumber; }
+            else if (cmbSForm2nd.SelectedIndex == 2) { pProtocolConfig.AddressFormat2nd = ProtocolFormat.LittleEndian; }
+            else if (cmbSForm2nd.SelectedIndex == 3) { pProtocolConfig.AddressFormat2nd = ProtocolFormat.BigEndian; }
 
             // The broadcast address is hex and may use the full 32 bits.
-            pProtrocolConfig.BcastAddr = Convert.ToUInt32(txtSBcastAddr.Text, 16);
+            pProtocolConfig.BcastAddr = Convert.ToUInt32(txtSBcastAddr.Text, 16);
 
             //Check
             if (cmbCCheck.SelectedIndex == 0)
             {
                 // With no check selected, fixed placeholder values are sent and the check text
                 // boxes are not read. An empty or invalid check field cannot fail in this mode.
-                pProtrocolConfig.CheckMethod = ProtocolMethod.None;
-                pProtrocolConfig.CheckCode = ProtocolCheckCode.None;
-                pProtrocolConfig.CheckOffset = 0;
+                pProtocolConfig.CheckMethod = ProtocolMethod.None;
+                pProtocolConfig.CheckCode = ProtocolCheckCode.None;
+                pProtocolConfig.CheckOffset = 0;
                 // The placeholder length of 2 is sent even though no check is applied.
-                pProtrocolConfig.CheckLength = 2;
-                pProtrocolConfig.CheckFormat = ProtocolFormat.HexadecimalNumber;
+                pProtocolConfig.CheckLength = 2;
+                pProtocolConfig.CheckFormat = ProtocolFormat.HexadecimalNumber;
             }
             else
             {
-                if (cmbCCheck.SelectedIndex == 1) { pProtrocolConfig.CheckMethod = ProtocolMethod.Bcc; }
-                else if (cmbCCheck.SelectedIndex == 2) { pProtrocolConfig.CheckMethod = ProtocolMethod.Crc; }
-                else if (cmbCCheck.SelectedIndex == 3) { pProtrocolConfig.CheckMethod = ProtocolMethod.Sum; }
+                if (cmbCCheck.SelectedIndex == 1) { pProtocolConfig.CheckMethod = ProtocolMethod.Bcc; }
+                else if (cmbCCheck.SelectedIndex == 2) { pProtocolConfig.CheckMethod = ProtocolMethod.Crc; }
+                else if (cmbCCheck.SelectedIndex == 3) { pProtocolConfig.CheckMethod = ProtocolMethod.Sum; }
 
-                if (chkCStartCode.Checked == false) { pProtrocolConfig.CheckCode = ProtocolCheckCode.None; }
-                else { pProtrocolConfig.CheckCode = ProtocolCheckCode.StartCode; }
+                if (chkCStartCode.Checked == false) { pProtocolConfig.CheckCode = ProtocolCheckCode.None; }
+                else { pProtocolConfig.CheckCode = ProtocolCheckCode.StartCode; }
 
                 // CheckOffset is parsed to Int32, so it is not limited to a byte the way the other
                 // offsets are.
-                pProtrocolConfig.CheckOffset = Convert.ToInt32(txtCOffset.Text, 10);
-                pProtrocolConfig.CheckLength = Convert.ToByte(txtCLength.Text, 10);
+                pProtocolConfig.CheckOffset = Convert.ToInt32(txtCOffset.Text, 10);
+                pProtocolConfig.CheckLength = Convert.ToByte(txtCLength.Text, 10);
 
-                if (cmbCForm.SelectedIndex == 0) { pProtrocolConfig.CheckFormat = ProtocolFormat.DecimalNumber; }
-                else if (cmbCForm.SelectedIndex == 1) { pProtrocolConfig.CheckFormat = ProtocolFormat.HexadecimalNumber; }
-                else if (cmbCForm.SelectedIndex == 2) { pProtrocolConfig.CheckFormat = ProtocolFormat.LittleEndian; }
-                else if (cmbCForm.SelectedIndex == 3) { pProtrocolConfig.CheckFormat = ProtocolFormat.BigEndian; }
+                if (cmbCForm.SelectedIndex == 0) { pProtocolConfig.CheckFormat = ProtocolFormat.DecimalNumber; }
+                else if (cmbCForm.SelectedIndex == 1) { pProtocolConfig.CheckFormat = ProtocolFormat.HexadecimalNumber; }
+                else if (cmbCForm.SelectedIndex == 2) { pProtocolConfig.CheckFormat = ProtocolFormat.LittleEndian; }
+                else if (cmbCForm.SelectedIndex == 3) { pProtocolConfig.CheckFormat = ProtocolFormat.BigEndian; }
             }
 
-            return pProtrocolConfig;
+            return pProtocolConfig;
         }
 
         /// <summary>
