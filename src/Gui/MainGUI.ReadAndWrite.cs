@@ -506,8 +506,6 @@ namespace RFModem.Gui {
 		/// 設定を行います。
 		/// </summary>
 		private void Setting(bool init) {
-			bool bValue = true;
-
 			string strPath, strBasePath, extension, dirPath, baseName;
 			RfModem.Domain.Common.Nodeinfo nodeinfo;
 			ErrCheck err = new ErrCheck();
@@ -536,7 +534,7 @@ namespace RFModem.Gui {
 			// The key boxes are cleared only after saveConfig(setting) has copied the screen, so
 			// the copy checked below still holds the typed key. m_setting is filled at line 523,
 			// after the clear, so it takes the emptied boxes.
-			if (radAESKeyInit.Checked == bValue) {
+			if (radAESKeyInit.Checked) {
 				// AES keyの初期化が選択されているので初期化
 				this.txtEncryptionKey01.Text = "";
 				this.txtEncryptionKey02.Text = "";

@@ -16,7 +16,6 @@ namespace RFModem.Gui
         /// </summary>
         private RfModem.Domain.Common.Nodeinfo getNodeinfoConfigConvert()
         {
-            bool blCheck = true;
             RfModem.Domain.Common.Nodeinfo pNodeinfoConfig = new RfModem.Domain.Common.Nodeinfo();
             pNodeinfoConfig.SoftwareName = m_app.NodeinfoConfig.SoftwareName;
             pNodeinfoConfig.SoftwareVersion = m_app.NodeinfoConfig.SoftwareVersion;
@@ -28,26 +27,26 @@ namespace RFModem.Gui
             // The Checked == false / == true pair covers both states, so each enable flag is
             // always assigned.
             if (chkWhitening.Checked == false) { pNodeinfoConfig.WhiteningEnable = NodeinfoWhiteningEnable.Disable; }
-            else if (chkWhitening.Checked == blCheck) { pNodeinfoConfig.WhiteningEnable = NodeinfoWhiteningEnable.Enable; }
+            else if (chkWhitening.Checked) { pNodeinfoConfig.WhiteningEnable = NodeinfoWhiteningEnable.Enable; }
 
             if (chkAutoParamSync.Checked == false) { pNodeinfoConfig.AutoParamSyncEnable = NodeinfoAutoParamSyncEnable.Disable; }
-            else if (chkAutoParamSync.Checked == blCheck) { pNodeinfoConfig.AutoParamSyncEnable = NodeinfoAutoParamSyncEnable.Enable; }
+            else if (chkAutoParamSync.Checked) { pNodeinfoConfig.AutoParamSyncEnable = NodeinfoAutoParamSyncEnable.Enable; }
 
             if (chkExtendedGroup.Checked == false) { pNodeinfoConfig.ExtendedGroup = NodeinfoExtendedGroup.Disable; }
-            else if (chkExtendedGroup.Checked == blCheck) { pNodeinfoConfig.ExtendedGroup = NodeinfoExtendedGroup.Enable; }
+            else if (chkExtendedGroup.Checked) { pNodeinfoConfig.ExtendedGroup = NodeinfoExtendedGroup.Enable; }
 
             if (chkAESSecure.Checked == false) { pNodeinfoConfig.AESEncryptEnable = NodeinfoAESEncryptEnable.Disable; }
-            else if (chkAESSecure.Checked == blCheck) { pNodeinfoConfig.AESEncryptEnable = NodeinfoAESEncryptEnable.Enable; }
+            else if (chkAESSecure.Checked) { pNodeinfoConfig.AESEncryptEnable = NodeinfoAESEncryptEnable.Enable; }
 
             // If neither radio button is checked, AESEncryptType keeps whatever value a new
             // Nodeinfo starts with.
-            if (radAES128.Checked == blCheck) { pNodeinfoConfig.AESEncryptType = NodeinfoAESEncryptType.AES128; }
-            else if (radAES256.Checked == blCheck) { pNodeinfoConfig.AESEncryptType = NodeinfoAESEncryptType.AES256; }
+            if (radAES128.Checked) { pNodeinfoConfig.AESEncryptType = NodeinfoAESEncryptType.AES128; }
+            else if (radAES256.Checked) { pNodeinfoConfig.AESEncryptType = NodeinfoAESEncryptType.AES256; }
 
             // Write is the fallback when neither Init nor Change is selected, so an unset pair of
             // radio buttons still yields a defined key setting.
-            if (radAESKeyInit.Checked == blCheck) { pNodeinfoConfig.AESEncryptKeySetting = NodeinfoAESEncryptKeySetting.Init; }
-            else if (radAESKeyChange.Checked == blCheck) { pNodeinfoConfig.AESEncryptKeySetting = NodeinfoAESEncryptKeySetting.Change; }
+            if (radAESKeyInit.Checked) { pNodeinfoConfig.AESEncryptKeySetting = NodeinfoAESEncryptKeySetting.Init; }
+            else if (radAESKeyChange.Checked) { pNodeinfoConfig.AESEncryptKeySetting = NodeinfoAESEncryptKeySetting.Change; }
             else { pNodeinfoConfig.AESEncryptKeySetting = NodeinfoAESEncryptKeySetting.Write; }
 
             // Each AES key box is read as hexadecimal through checkKeyTextInput, so an empty box
@@ -71,7 +70,7 @@ namespace RFModem.Gui
             pNodeinfoConfig.AESEncryptKey16 = Convert.ToUInt32(checkKeyTextInput(txtEncryptionKey16.Text), 16);
 
             if (chkSecureKey1.Checked == false) { pNodeinfoConfig.EncryptEnable = NodeinfoEncryptEnable.Disable; }
-            else if (chkSecureKey1.Checked == blCheck) { pNodeinfoConfig.EncryptEnable = NodeinfoEncryptEnable.Enable; }
+            else if (chkSecureKey1.Checked) { pNodeinfoConfig.EncryptEnable = NodeinfoEncryptEnable.Enable; }
 
             // These boxes skip checkKeyTextInput, so an empty secure-key box throws here instead
             // of defaulting to 0.
@@ -108,7 +107,6 @@ namespace RFModem.Gui
         /// </summary>
         private RfModem.Domain.Common.Protocol getProtocolConfigConvert()
         {
-            bool blCheck = true;
             RfModem.Domain.Common.Protocol pProtocolConfig = new RfModem.Domain.Common.Protocol();
 
             // Packet Through
@@ -133,7 +131,7 @@ namespace RFModem.Gui
 
             // ID Format2
             if (chk2ndFormat.Checked == false) { pProtocolConfig.Fmt2Enable = ProtocolFmt2Enable.Disable; }
-            else if (chk2ndFormat.Checked == blCheck) { pProtocolConfig.Fmt2Enable = ProtocolFmt2Enable.Enable; }
+            else if (chk2ndFormat.Checked) { pProtocolConfig.Fmt2Enable = ProtocolFmt2Enable.Enable; }
 
             //Source
             pProtocolConfig.AddressOffset = Convert.ToByte(txtSOffset.Text, 10);
