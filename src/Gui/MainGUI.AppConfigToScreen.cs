@@ -61,104 +61,79 @@ namespace RFModem.Gui {
 				clearNumRange();
 				for ( int i = 0; i < setting.m_rangeList1.Count; i++) {
 					// Items are cast with "as", so a non-string entry is added as null.
-					String lr = setting.m_rangeList1[i] as String;
-					cmbNumRange1.Items.Add( lr);
+					cmbNumRange1.Items.Add( setting.m_rangeList1[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList2.Count; i++) {
-					String lr = setting.m_rangeList2[i] as String;
-					cmbNumRange2.Items.Add( lr);
+					cmbNumRange2.Items.Add( setting.m_rangeList2[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList3.Count; i++) {
-					String lr = setting.m_rangeList3[i] as String;
-					cmbNumRange3.Items.Add( lr);
+					cmbNumRange3.Items.Add( setting.m_rangeList3[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList4.Count; i++) {
-					String lr = setting.m_rangeList4[i] as String;
-					cmbNumRange4.Items.Add( lr);
+					cmbNumRange4.Items.Add( setting.m_rangeList4[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList5.Count; i++) {
-					String lr = setting.m_rangeList5[i] as String;
-					cmbNumRange5.Items.Add( lr);
+					cmbNumRange5.Items.Add( setting.m_rangeList5[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList6.Count; i++) {
-					String lr = setting.m_rangeList6[i] as String;
-					cmbNumRange6.Items.Add( lr);
+					cmbNumRange6.Items.Add( setting.m_rangeList6[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList7.Count; i++) {
-					String lr = setting.m_rangeList7[i] as String;
-					cmbNumRange7.Items.Add( lr);
+					cmbNumRange7.Items.Add( setting.m_rangeList7[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList8.Count; i++) {
-					String lr = setting.m_rangeList8[i] as String;
-					cmbNumRange8.Items.Add( lr);
+					cmbNumRange8.Items.Add( setting.m_rangeList8[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList9.Count; i++) {
-					String lr = setting.m_rangeList9[i] as String;
-					cmbNumRange9.Items.Add( lr);
+					cmbNumRange9.Items.Add( setting.m_rangeList9[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList10.Count; i++) {
-					String lr = setting.m_rangeList10[i] as String;
-					cmbNumRange10.Items.Add( lr);
+					cmbNumRange10.Items.Add( setting.m_rangeList10[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList11.Count; i++) {
-					String lr = setting.m_rangeList11[i] as String;
-					cmbNumRange11.Items.Add( lr);
+					cmbNumRange11.Items.Add( setting.m_rangeList11[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList12.Count; i++) {
-					String lr = setting.m_rangeList12[i] as String;
-					cmbNumRange12.Items.Add( lr);
+					cmbNumRange12.Items.Add( setting.m_rangeList12[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList13.Count; i++) {
-					String lr = setting.m_rangeList13[i] as String;
-					cmbNumRange13.Items.Add( lr);
+					cmbNumRange13.Items.Add( setting.m_rangeList13[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList14.Count; i++) {
-					String lr = setting.m_rangeList14[i] as String;
-					cmbNumRange14.Items.Add( lr);
+					cmbNumRange14.Items.Add( setting.m_rangeList14[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList15.Count; i++) {
-					String lr = setting.m_rangeList15[i] as String;
-					cmbNumRange15.Items.Add( lr);
+					cmbNumRange15.Items.Add( setting.m_rangeList15[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList16.Count; i++) {
-					String lr = setting.m_rangeList16[i] as String;
-					cmbNumRange16.Items.Add( lr);
+					cmbNumRange16.Items.Add( setting.m_rangeList16[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList17.Count; i++) {
-					String lr = setting.m_rangeList17[i] as String;
-					cmbNumRange17.Items.Add( lr);
+					cmbNumRange17.Items.Add( setting.m_rangeList17[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList18.Count; i++) {
-					String lr = setting.m_rangeList18[i] as String;
-					cmbNumRange18.Items.Add( lr);
+					cmbNumRange18.Items.Add( setting.m_rangeList18[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList19.Count; i++) {
-					String lr = setting.m_rangeList19[i] as String;
-					cmbNumRange19.Items.Add( lr);
+					cmbNumRange19.Items.Add( setting.m_rangeList19[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList20.Count; i++) {
-					String lr = setting.m_rangeList20[i] as String;
-					cmbNumRange20.Items.Add( lr);
+					cmbNumRange20.Items.Add( setting.m_rangeList20[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList21.Count; i++) {
-					String lr = setting.m_rangeList21[i] as String;
-					cmbNumRange21.Items.Add( lr);
+					cmbNumRange21.Items.Add( setting.m_rangeList21[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList22.Count; i++) {
-					String lr = setting.m_rangeList22[i] as String;
-					cmbNumRange22.Items.Add( lr);
+					cmbNumRange22.Items.Add( setting.m_rangeList22[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList23.Count; i++) {
-					String lr = setting.m_rangeList23[i] as String;
-					cmbNumRange23.Items.Add( lr);
+					cmbNumRange23.Items.Add( setting.m_rangeList23[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList24.Count; i++) {
-					String lr = setting.m_rangeList24[i] as String;
-					cmbNumRange24.Items.Add( lr);
+					cmbNumRange24.Items.Add( setting.m_rangeList24[i] as String);
 				}
 				for ( int i = 0; i < setting.m_rangeList25.Count; i++) {
-					String lr = setting.m_rangeList25[i] as String;
-					cmbNumRange25.Items.Add( lr);
+					cmbNumRange25.Items.Add( setting.m_rangeList25[i] as String);
 				}
 				// m_rangeFlg stays true while the stored range selections are applied, and is
 				// cleared right after. Code that watches this flag can then tell these loads apart
@@ -194,10 +169,8 @@ namespace RFModem.Gui {
 				// Saved combo texts are handed to m_select by 1-based position: m_preText[0] goes
 				// to 1, m_preText[1] to 2, and so on.
 				if ( setting.m_preText.Count > 0) {
-					var li = 0;
 					for ( int i = 0; i < setting.m_preText.Count; i++) {
-						li = i + 1;
-						m_select.setCmbText( li, setting.m_preText[i] as String);
+						m_select.setCmbText( i + 1, setting.m_preText[i] as String);
 					}
 				}
 				// Visibility follows the group that was just restored, so this has to come after

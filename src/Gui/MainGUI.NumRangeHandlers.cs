@@ -31,8 +31,7 @@ namespace RFModem.Gui
 				// new choice instead.
 				addNumRange(1, cmbNumRange1.SelectedIndex);
 
-				string str1 = cmbNumRange1.SelectedItem.ToString();
-				m_select.setCmbText(1, str1);
+				m_select.setCmbText(1, cmbNumRange1.SelectedItem.ToString());
 			}
 		}
 
@@ -45,8 +44,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(2, cmbNumRange2.SelectedIndex);
 
-				string str1 = cmbNumRange2.SelectedItem.ToString();
-				m_select.setCmbText(2, str1);
+				m_select.setCmbText(2, cmbNumRange2.SelectedItem.ToString());
 			}
 		}
 
@@ -62,8 +60,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(3, cmbNumRange3.SelectedIndex);
 
-				string str1 = cmbNumRange3.SelectedItem.ToString();
-				m_select.setCmbText(3, str1);
+				m_select.setCmbText(3, cmbNumRange3.SelectedItem.ToString());
 			}
 		}
 
@@ -76,8 +73,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(4, cmbNumRange4.SelectedIndex);
 
-				string str1 = cmbNumRange4.SelectedItem.ToString();
-				m_select.setCmbText(4, str1);
+				m_select.setCmbText(4, cmbNumRange4.SelectedItem.ToString());
 			}
 		}
 
@@ -90,8 +86,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(5, cmbNumRange5.SelectedIndex);
 
-				string str1 = cmbNumRange5.SelectedItem.ToString();
-				m_select.setCmbText(5, str1);
+				m_select.setCmbText(5, cmbNumRange5.SelectedItem.ToString());
 			}
 		}
 
@@ -104,8 +99,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(6, cmbNumRange6.SelectedIndex);
 
-				string str1 = cmbNumRange6.SelectedItem.ToString();
-				m_select.setCmbText(6, str1);
+				m_select.setCmbText(6, cmbNumRange6.SelectedItem.ToString());
 			}
 		}
 
@@ -120,8 +114,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(7, cmbNumRange7.SelectedIndex);
 
-				string str1 = cmbNumRange7.SelectedItem.ToString();
-				m_select.setCmbText(7, str1);
+				m_select.setCmbText(7, cmbNumRange7.SelectedItem.ToString());
 			}
 		}
 
@@ -134,8 +127,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(8, cmbNumRange8.SelectedIndex);
 
-				string str1 = cmbNumRange8.SelectedItem.ToString();
-				m_select.setCmbText(8, str1);
+				m_select.setCmbText(8, cmbNumRange8.SelectedItem.ToString());
 			}
 		}
 
@@ -148,8 +140,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(9, cmbNumRange9.SelectedIndex);
 
-				string str1 = cmbNumRange9.SelectedItem.ToString();
-				m_select.setCmbText(9, str1);
+				m_select.setCmbText(9, cmbNumRange9.SelectedItem.ToString());
 			}
 		}
 
@@ -162,8 +153,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(10, cmbNumRange10.SelectedIndex);
 
-				string str1 = cmbNumRange10.SelectedItem.ToString();
-				m_select.setCmbText(10, str1);
+				m_select.setCmbText(10, cmbNumRange10.SelectedItem.ToString());
 			}
 		}
 
@@ -176,8 +166,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(11, cmbNumRange11.SelectedIndex);
 
-				string str1 = cmbNumRange11.SelectedItem.ToString();
-				m_select.setCmbText(11, str1);
+				m_select.setCmbText(11, cmbNumRange11.SelectedItem.ToString());
 			}
 		}
 
@@ -190,8 +179,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(12, cmbNumRange12.SelectedIndex);
 
-				string str1 = cmbNumRange12.SelectedItem.ToString();
-				m_select.setCmbText(12, str1);
+				m_select.setCmbText(12, cmbNumRange12.SelectedItem.ToString());
 			}
 		}
 
@@ -207,8 +195,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(13, cmbNumRange13.SelectedIndex);
 
-				string str1 = cmbNumRange13.SelectedItem.ToString();
-				m_select.setCmbText(13, str1);
+				m_select.setCmbText(13, cmbNumRange13.SelectedItem.ToString());
 			}
 		}
 
@@ -221,8 +208,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(14, cmbNumRange14.SelectedIndex);
 
-				string str1 = cmbNumRange14.SelectedItem.ToString();
-				m_select.setCmbText(14, str1);
+				m_select.setCmbText(14, cmbNumRange14.SelectedItem.ToString());
 			}
 		}
 
@@ -235,8 +221,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(15, cmbNumRange15.SelectedIndex);
 
-				string str1 = cmbNumRange15.SelectedItem.ToString();
-				m_select.setCmbText(15, str1);
+				m_select.setCmbText(15, cmbNumRange15.SelectedItem.ToString());
 			}
 		}
 
@@ -252,8 +237,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(16, cmbNumRange16.SelectedIndex);
 
-				string str1 = cmbNumRange16.SelectedItem.ToString();
-				m_select.setCmbText(16, str1);
+				m_select.setCmbText(16, cmbNumRange16.SelectedItem.ToString());
 			}
 		}
 
@@ -266,8 +250,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(17, cmbNumRange17.SelectedIndex);
 
-				string str1 = cmbNumRange17.SelectedItem.ToString();
-				m_select.setCmbText(17, str1);
+				m_select.setCmbText(17, cmbNumRange17.SelectedItem.ToString());
 			}
 		}
 
@@ -280,8 +263,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(18, cmbNumRange18.SelectedIndex);
 
-				string str1 = cmbNumRange18.SelectedItem.ToString();
-				m_select.setCmbText(18, str1);
+				m_select.setCmbText(18, cmbNumRange18.SelectedItem.ToString());
 			}
 		}
 
@@ -294,8 +276,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(19, cmbNumRange19.SelectedIndex);
 
-				string str1 = cmbNumRange19.SelectedItem.ToString();
-				m_select.setCmbText(19, str1);
+				m_select.setCmbText(19, cmbNumRange19.SelectedItem.ToString());
 			}
 		}
 
@@ -311,8 +292,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(20, cmbNumRange20.SelectedIndex);
 
-				string str1 = cmbNumRange20.SelectedItem.ToString();
-				m_select.setCmbText(20, str1);
+				m_select.setCmbText(20, cmbNumRange20.SelectedItem.ToString());
 			}
 		}
 
@@ -325,8 +305,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(21, cmbNumRange21.SelectedIndex);
 
-				string str1 = cmbNumRange21.SelectedItem.ToString();
-				m_select.setCmbText(21, str1);
+				m_select.setCmbText(21, cmbNumRange21.SelectedItem.ToString());
 			}
 		}
 
@@ -339,8 +318,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(22, cmbNumRange22.SelectedIndex);
 
-				string str1 = cmbNumRange22.SelectedItem.ToString();
-				m_select.setCmbText(22, str1);
+				m_select.setCmbText(22, cmbNumRange22.SelectedItem.ToString());
 			}
 		}
 
@@ -356,8 +334,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(23, cmbNumRange23.SelectedIndex);
 
-				string str1 = cmbNumRange23.SelectedItem.ToString();
-				m_select.setCmbText(23, str1);
+				m_select.setCmbText(23, cmbNumRange23.SelectedItem.ToString());
 			}
 		}
 
@@ -370,8 +347,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(24, cmbNumRange24.SelectedIndex);
 
-				string str1 = cmbNumRange24.SelectedItem.ToString();
-				m_select.setCmbText(24, str1);
+				m_select.setCmbText(24, cmbNumRange24.SelectedItem.ToString());
 			}
 		}
 
@@ -384,8 +360,7 @@ namespace RFModem.Gui
 			{
 				addNumRange(25, cmbNumRange25.SelectedIndex);
 
-				string str1 = cmbNumRange25.SelectedItem.ToString();
-				m_select.setCmbText(25, str1);
+				m_select.setCmbText(25, cmbNumRange25.SelectedItem.ToString());
 			}
 		}
 
@@ -786,16 +761,12 @@ namespace RFModem.Gui
 						myCmbAry[i].Items.RemoveAt(1);
 					}
 
-					string str;//ListBoxの文字列表示用
-
 					//本データを元に表示数を確認
 					for (int j = 1; (int)myCmbMaxNum[i] > j; j++)
 					{
 						// Entries are refilled in the order m_sort returns for this group number.
 						// Result index j-1 fills item j, because item 0 was kept.
-						str = m_sort.retListText((int)myCmbofGroup[i], (j - 1));
-
-						myCmbAry[i].Items.Add(str);
+						myCmbAry[i].Items.Add(m_sort.retListText((int)myCmbofGroup[i], (j - 1)));
 					}
 
 					// The selection is restored by text. If the saved text is no longer among the
@@ -847,18 +818,15 @@ namespace RFModem.Gui
 		//! @return なし.*/
 		private void Connect()
 		{
-			RfModem.Domain.Common.Communication comSet = new RfModem.Domain.Common.Communication();
 			//通信設定を取得
-			comSet = getCommunicateConfigConvert();
-			m_app.CommunicationConfig = comSet;
+			m_app.CommunicationConfig = getCommunicateConfigConvert();
 
 			// Pendding means the connect work was started in the background. The buttons disabled
 			// below stay disabled here; BgWorkerConnectCompleted runs when that work finishes.
 			if (AppResult.Pendding == m_app.Connect(new RunWorkerCompletedEventHandler(BgWorkerConnectCompleted)))
 			{
 				this.txtStateSetting.Text = m_st.getString(8);//通信開始
-				System.Drawing.Color conClr = System.Drawing.Color.LightGoldenrodYellow;
-				this.txtStateSetting.BackColor = conClr;
+				this.txtStateSetting.BackColor = System.Drawing.Color.LightGoldenrodYellow;
 
 				this.btnConnect.Enabled = false;
 				this.btnConnectRead.Enabled = false;
@@ -870,8 +838,7 @@ namespace RFModem.Gui
 				this.btnModbusASCII.Enabled = false;
 				this.btnTransparent.Enabled = false;
 
-				RfModem.Domain.Common.Nodeinfo sComNode = new RfModem.Domain.Common.Nodeinfo();
-				sComNode = m_app.NodeinfoConfig;
+				RfModem.Domain.Common.Nodeinfo sComNode = m_app.NodeinfoConfig;
 
 				// Software versions 2.0 to 2.4 and an empty version string take the else branch.
 				// There, the parity and data-bit item texts are replaced with strings 159 to 161
@@ -900,8 +867,7 @@ namespace RFModem.Gui
 			else
 			{
 				this.txtStateSetting.Text = m_st.getString(9);//未通信
-				System.Drawing.Color conClr = System.Drawing.Color.Gainsboro;
-				this.txtStateSetting.BackColor = conClr;
+				this.txtStateSetting.BackColor = System.Drawing.Color.Gainsboro;
 
 				//通信が開始できないとき、製品名の表示を削除する
 				this.txtSoftwareName.Text = m_st.getString(0);//空文字
@@ -926,12 +892,6 @@ namespace RFModem.Gui
 		//! @return Communication型 通信設定.*/
 		private RfModem.Domain.Common.Communication getCommunicateConfigConvert()
 		{
-			int flowCheck;
-			int parity;
-			int dataBits;
-			int stopBits;
-			int port;
-
 			RfModem.Domain.Common.Communication comm = new RfModem.Domain.Common.Communication();
 
 			//ボーレート
@@ -978,9 +938,8 @@ namespace RFModem.Gui
 			}	//switch(cmbBaudrate.SelectedIndex)
 
 			//データ長
-			dataBits = cmbDataBit.SelectedIndex;
 			// The list order is 8 bits first, then 7. Index 0 gives 8, not 7.
-			switch (dataBits)
+			switch (cmbDataBit.SelectedIndex)
 			{
 				case 0:
 					comm.DataBits = 8;
@@ -991,13 +950,12 @@ namespace RFModem.Gui
 				default:
 
 					break;
-			}	//switch(dataBits)
+			}	//switch(cmbDataBit.SelectedIndex)
 
 			//ストップビット
-			stopBits = cmbStopBit.SelectedIndex;
 			// Only one and two stop bits are offered. Index 0 gives StopBits.One and index 1 gives
 			// StopBits.Two.
-			switch (stopBits)
+			switch (cmbStopBit.SelectedIndex)
 			{
 				case 0:
 					comm.StopBits = StopBits.One;
@@ -1007,11 +965,10 @@ namespace RFModem.Gui
 					break;
 				default:
 					break;
-			}	//switch(stopBits)
+			}	//switch(cmbStopBit.SelectedIndex)
 
 			//パリティ
-			parity = cmbParity.SelectedIndex;
-			switch (parity)
+			switch (cmbParity.SelectedIndex)
 			{
 				case 0:
 					comm.Parity = Parity.None;
@@ -1024,13 +981,12 @@ namespace RFModem.Gui
 					break;
 				default:
 					break;
-			}	//switch(parity)
+			}	//switch(cmbParity.SelectedIndex)
 
 			//インターフェースポート
-			port = cmbIntfPort.SelectedIndex;
 			// The interface port number is the list index plus one: index 0 gives port 1, index 1
 			// gives port 2.
-			switch (port)
+			switch (cmbIntfPort.SelectedIndex)
 			{
 				case 0:
 					comm.IntfPort = 1;
@@ -1040,13 +996,12 @@ namespace RFModem.Gui
 					break;
 				default:
 					break;
-			}	//switch(port)
+			}	//switch(cmbIntfPort.SelectedIndex)
 
 			//フロー制御
-			flowCheck = cmbFlowCtrl.SelectedIndex;
 			// Index 2 selects hardware RTS handshaking (Handshake.RequestToSend), and index 1
 			// selects XOn/XOff. There is no combined RTS plus XOn/XOff entry.
-			switch (flowCheck)
+			switch (cmbFlowCtrl.SelectedIndex)
 			{
 				case 0:
 					comm.FlowControl = Handshake.None;
@@ -1059,7 +1014,7 @@ namespace RFModem.Gui
 					break;
 				default:
 					break;
-			}//switch(flowCheck)
+			}//switch(cmbFlowCtrl.SelectedIndex)
 
 			return comm;
 		}//private Communication getCommunicateConfigConvert()

@@ -440,20 +440,13 @@ namespace RFModem.Gui {
 		/// 接続及び読込を行います。
 		/// </summary>
 		private void ConnectRead() {
-			RfModem.Domain.Common.Communication c;
-			AppResult r;
-
-			c = new RfModem.Domain.Common.Communication();
-
 			// The connection settings are taken from the screen and handed to m_app before
 			// ConnectAndRead, so the connection uses what is entered now.
-			c = getCommunicateConfigConvert();
-			m_app.CommunicationConfig = c;
-			r = m_app.ConnectAndRead(new RunWorkerCompletedEventHandler(this.BgWorkerConnectAndReadCompleted));
+			m_app.CommunicationConfig = getCommunicateConfigConvert();
 			// Pendding means the read was started in the background and
 			// BgWorkerConnectAndReadCompleted runs when it finishes. The controls stay disabled
 			// until then.
-			if (AppResult.Pendding == r) {
+			if (AppResult.Pendding == m_app.ConnectAndRead(new RunWorkerCompletedEventHandler(this.BgWorkerConnectAndReadCompleted))) {
 				this.txtStateSetting.Text = m_st.getString(8);	// 設定中
 				this.txtStateSetting.BackColor = Color.LightGoldenrodYellow;
 				this.btnConnect.Enabled = false;
@@ -467,7 +460,6 @@ namespace RFModem.Gui {
 				this.btnTransparent.Enabled = false;
 
 				RfModem.Domain.Common.Nodeinfo nodeinfo;
-				nodeinfo = new RfModem.Domain.Common.Nodeinfo();
 				nodeinfo = m_app.NodeinfoConfig;
 
 				// For software versions 2.0 to 2.4, or an empty version, the first parity and data
@@ -528,7 +520,6 @@ namespace RFModem.Gui {
 
 			setting.setConfigInst(m_com, m_node, m_prot, m_select);
 			setting.setConfigData();
-			nodeinfo = new RfModem.Domain.Common.Nodeinfo();
 			nodeinfo = m_app.NodeinfoConfig;
 			err.setVersion(nodeinfo.SoftwareVersion);
 			// The key boxes are cleared only after saveConfig(setting) has copied the screen, so
@@ -617,9 +608,6 @@ namespace RFModem.Gui {
 					}
 
 					//デフォルトファイルへ保存
-					com = new RfModem.Domain.Common.Communication();
-					protocol = new RfModem.Domain.Common.Protocol();
-
 					com = getCommunicateConfigConvert();
 					nodeinfo = getNodeinfoConfigConvert();
 					protocol = getProtocolConfigConvert();
@@ -677,9 +665,6 @@ namespace RFModem.Gui {
 					this.btnModbusASCII.Enabled = false;
 					this.btnTransparent.Enabled = false;
 
-					com = new RfModem.Domain.Common.Communication();
-					protocol = new RfModem.Domain.Common.Protocol();
-					binding = new Binding();
 					com = getCommunicateConfigConvert();
 					nodeinfo = getNodeinfoConfigConvert();
 					protocol = getProtocolConfigConvert();

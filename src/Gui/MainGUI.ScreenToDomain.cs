@@ -197,8 +197,6 @@ namespace RFModem.Gui
         /// </summary>
         private Binding getBindingConfigConvert()
         {
-            List<BindingEach> _pBindingEachConfig = new List<BindingEach>();
-            List<BindingGroup> _pBindingGroupConfig = new List<BindingGroup>();
             Binding pBindingConfig = new Binding();
 
             // Modem Type
@@ -206,15 +204,10 @@ namespace RFModem.Gui
             else if (cmbBindType.SelectedIndex == 1) { pBindingConfig.BindType = BindingType.Each; }
 
             // Group Binding Configeration
-            _pBindingGroupConfig = new List<BindingGroup>();
-            // The empty list created above is replaced by the result of this call.
-            _pBindingGroupConfig = getBindingGroupConfigConvert();
-            pBindingConfig.Groups = _pBindingGroupConfig;
+            pBindingConfig.Groups = getBindingGroupConfigConvert();
 
             // each Binding Configeration
-            _pBindingEachConfig = new List<BindingEach>();
-            _pBindingEachConfig = getBindingEachConfigConvert();
-            pBindingConfig.Eachs = _pBindingEachConfig;
+            pBindingConfig.Eachs = getBindingEachConfigConvert();
 
             return pBindingConfig;
         }
@@ -443,13 +436,11 @@ namespace RFModem.Gui
             // plain form; "01" is highlighted but parses as 1 and is not sent.
             if (this.txtUnit01.Text != "1")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit01.BackColor = tColor;
+                this.txtUnit01.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit01.BackColor = tColor;
+                this.txtUnit01.BackColor = Color.White;
             }
         }
         private void txtUnit02_ModifiedChanged(object sender, EventArgs e)
@@ -463,13 +454,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit02.Text != "2")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit02.BackColor = tColor;
+                this.txtUnit02.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit02.BackColor = tColor;
+                this.txtUnit02.BackColor = Color.White;
             }
         }
         private void txtUnit03_ModifiedChanged(object sender, EventArgs e)
@@ -483,13 +472,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit03.Text != "3")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit03.BackColor = tColor;
+                this.txtUnit03.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit03.BackColor = tColor;
+                this.txtUnit03.BackColor = Color.White;
             }
         }
         private void txtUnit04_ModifiedChanged(object sender, EventArgs e)
@@ -503,13 +490,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit04.Text != "4")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit04.BackColor = tColor;
+                this.txtUnit04.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit04.BackColor = tColor;
+                this.txtUnit04.BackColor = Color.White;
             }
         }
         private void txtUnit05_ModifiedChanged(object sender, EventArgs e)
@@ -523,13 +508,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit05.Text != "5")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit05.BackColor = tColor;
+                this.txtUnit05.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit05.BackColor = tColor;
+                this.txtUnit05.BackColor = Color.White;
             }
         }
         private void txtUnit06_ModifiedChanged(object sender, EventArgs e)
@@ -543,13 +526,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit06.Text != "6")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit06.BackColor = tColor;
+                this.txtUnit06.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit06.BackColor = tColor;
+                this.txtUnit06.BackColor = Color.White;
             }
         }
         private void txtUnit07_ModifiedChanged(object sender, EventArgs e)
@@ -563,13 +544,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit07.Text != "7")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit07.BackColor = tColor;
+                this.txtUnit07.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit07.BackColor = tColor;
+                this.txtUnit07.BackColor = Color.White;
             }
         }
         private void txtUnit08_ModifiedChanged(object sender, EventArgs e)
@@ -583,13 +562,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit08.Text != "8")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit08.BackColor = tColor;
+                this.txtUnit08.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit08.BackColor = tColor;
+                this.txtUnit08.BackColor = Color.White;
             }
         }
         private void txtUnit09_ModifiedChanged(object sender, EventArgs e)
@@ -603,13 +580,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit09.Text != "9")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit09.BackColor = tColor;
+                this.txtUnit09.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit09.BackColor = tColor;
+                this.txtUnit09.BackColor = Color.White;
             }
         }
         private void txtUnit10_ModifiedChanged(object sender, EventArgs e)
@@ -625,13 +600,11 @@ namespace RFModem.Gui
             // while "010" is highlighted.
             if (this.txtUnit10.Text != "10")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit10.BackColor = tColor;
+                this.txtUnit10.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit10.BackColor = tColor;
+                this.txtUnit10.BackColor = Color.White;
             }
         }
         #endregion CheckTextBox

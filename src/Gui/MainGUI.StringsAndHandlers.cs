@@ -284,8 +284,7 @@ namespace RFModem.Gui
             // The status box starts with string 9 on a Gainsboro background, which serves as the
             // neutral state before connecting.
             this.txtStateSetting.Text = m_st.getString(9);// 設定状態
-            Color linkColorConnectButton = Color.Gainsboro;
-            this.txtStateSetting.BackColor = linkColorConnectButton;
+            this.txtStateSetting.BackColor = Color.Gainsboro;
 
             this.txtSoftwareName.Text = m_st.getString(0);
             btnAbout.Text = m_st.getString(239);

@@ -666,13 +666,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit11.Text != "11")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit11.BackColor = tColor;
+                this.txtUnit11.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit11.BackColor = tColor;
+                this.txtUnit11.BackColor = Color.White;
             }
         }
 
@@ -687,13 +685,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit12.Text != "12")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit12.BackColor = tColor;
+                this.txtUnit12.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit12.BackColor = tColor;
+                this.txtUnit12.BackColor = Color.White;
             }
         }
 
@@ -708,13 +704,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit13.Text != "13")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit13.BackColor = tColor;
+                this.txtUnit13.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit13.BackColor = tColor;
+                this.txtUnit13.BackColor = Color.White;
             }
         }
 
@@ -729,13 +723,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit14.Text != "14")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit14.BackColor = tColor;
+                this.txtUnit14.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit14.BackColor = tColor;
+                this.txtUnit14.BackColor = Color.White;
             }
         }
 
@@ -750,13 +742,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit15.Text != "15")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit15.BackColor = tColor;
+                this.txtUnit15.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit15.BackColor = tColor;
+                this.txtUnit15.BackColor = Color.White;
             }
         }
 
@@ -771,13 +761,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit16.Text != "16")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit16.BackColor = tColor;
+                this.txtUnit16.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit16.BackColor = tColor;
+                this.txtUnit16.BackColor = Color.White;
             }
         }
 
@@ -792,13 +780,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit17.Text != "17")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit17.BackColor = tColor;
+                this.txtUnit17.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit17.BackColor = tColor;
+                this.txtUnit17.BackColor = Color.White;
             }
         }
 
@@ -813,13 +799,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit18.Text != "18")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit18.BackColor = tColor;
+                this.txtUnit18.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit18.BackColor = tColor;
+                this.txtUnit18.BackColor = Color.White;
             }
         }
 
@@ -834,13 +818,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit19.Text != "19")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit19.BackColor = tColor;
+                this.txtUnit19.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit19.BackColor = tColor;
+                this.txtUnit19.BackColor = Color.White;
             }
         }
 
@@ -855,13 +837,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit20.Text != "20")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit20.BackColor = tColor;
+                this.txtUnit20.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit20.BackColor = tColor;
+                this.txtUnit20.BackColor = Color.White;
             }
         }
 
@@ -876,13 +856,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit21.Text != "21")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit21.BackColor = tColor;
+                this.txtUnit21.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit21.BackColor = tColor;
+                this.txtUnit21.BackColor = Color.White;
             }
         }
 
@@ -897,13 +875,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit22.Text != "22")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit22.BackColor = tColor;
+                this.txtUnit22.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit22.BackColor = tColor;
+                this.txtUnit22.BackColor = Color.White;
             }
         }
 
@@ -918,13 +894,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit23.Text != "23")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit23.BackColor = tColor;
+                this.txtUnit23.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit23.BackColor = tColor;
+                this.txtUnit23.BackColor = Color.White;
             }
         }
 
@@ -939,13 +913,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit24.Text != "24")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit24.BackColor = tColor;
+                this.txtUnit24.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit24.BackColor = tColor;
+                this.txtUnit24.BackColor = Color.White;
             }
         }
 
@@ -960,13 +932,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit25.Text != "25")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit25.BackColor = tColor;
+                this.txtUnit25.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit25.BackColor = tColor;
+                this.txtUnit25.BackColor = Color.White;
             }
         }
 
@@ -981,13 +951,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit26.Text != "26")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit26.BackColor = tColor;
+                this.txtUnit26.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit26.BackColor = tColor;
+                this.txtUnit26.BackColor = Color.White;
             }
         }
 
@@ -1002,13 +970,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit27.Text != "27")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit27.BackColor = tColor;
+                this.txtUnit27.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit27.BackColor = tColor;
+                this.txtUnit27.BackColor = Color.White;
             }
         }
 
@@ -1023,13 +989,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit28.Text != "28")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit28.BackColor = tColor;
+                this.txtUnit28.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit28.BackColor = tColor;
+                this.txtUnit28.BackColor = Color.White;
             }
         }
 
@@ -1044,13 +1008,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit29.Text != "29")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit29.BackColor = tColor;
+                this.txtUnit29.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit29.BackColor = tColor;
+                this.txtUnit29.BackColor = Color.White;
             }
         }
 
@@ -1065,13 +1027,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit30.Text != "30")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit30.BackColor = tColor;
+                this.txtUnit30.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit30.BackColor = tColor;
+                this.txtUnit30.BackColor = Color.White;
             }
         }
 
@@ -1086,13 +1046,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit31.Text != "31")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit31.BackColor = tColor;
+                this.txtUnit31.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit31.BackColor = tColor;
+                this.txtUnit31.BackColor = Color.White;
             }
         }
 
@@ -1107,13 +1065,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit32.Text != "32")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit32.BackColor = tColor;
+                this.txtUnit32.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit32.BackColor = tColor;
+                this.txtUnit32.BackColor = Color.White;
             }
         }
 
@@ -1128,13 +1084,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit33.Text != "33")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit33.BackColor = tColor;
+                this.txtUnit33.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit33.BackColor = tColor;
+                this.txtUnit33.BackColor = Color.White;
             }
         }
 
@@ -1149,13 +1103,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit34.Text != "34")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit34.BackColor = tColor;
+                this.txtUnit34.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit34.BackColor = tColor;
+                this.txtUnit34.BackColor = Color.White;
             }
         }
 
@@ -1170,13 +1122,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit35.Text != "35")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit35.BackColor = tColor;
+                this.txtUnit35.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit35.BackColor = tColor;
+                this.txtUnit35.BackColor = Color.White;
             }
         }
 
@@ -1191,13 +1141,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit36.Text != "36")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit36.BackColor = tColor;
+                this.txtUnit36.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit36.BackColor = tColor;
+                this.txtUnit36.BackColor = Color.White;
             }
         }
 
@@ -1212,13 +1160,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit37.Text != "37")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit37.BackColor = tColor;
+                this.txtUnit37.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit37.BackColor = tColor;
+                this.txtUnit37.BackColor = Color.White;
             }
         }
 
@@ -1233,13 +1179,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit38.Text != "38")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit38.BackColor = tColor;
+                this.txtUnit38.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit38.BackColor = tColor;
+                this.txtUnit38.BackColor = Color.White;
             }
         }
 
@@ -1254,13 +1198,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit39.Text != "39")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit39.BackColor = tColor;
+                this.txtUnit39.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit39.BackColor = tColor;
+                this.txtUnit39.BackColor = Color.White;
             }
         }
 
@@ -1275,13 +1217,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit40.Text != "40")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit40.BackColor = tColor;
+                this.txtUnit40.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit40.BackColor = tColor;
+                this.txtUnit40.BackColor = Color.White;
             }
         }
 
@@ -1296,13 +1236,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit41.Text != "41")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit41.BackColor = tColor;
+                this.txtUnit41.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit41.BackColor = tColor;
+                this.txtUnit41.BackColor = Color.White;
             }
         }
 
@@ -1317,13 +1255,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit42.Text != "42")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit42.BackColor = tColor;
+                this.txtUnit42.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit42.BackColor = tColor;
+                this.txtUnit42.BackColor = Color.White;
             }
         }
 
@@ -1338,13 +1274,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit43.Text != "43")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit43.BackColor = tColor;
+                this.txtUnit43.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit43.BackColor = tColor;
+                this.txtUnit43.BackColor = Color.White;
             }
         }
 
@@ -1359,13 +1293,11 @@ namespace RFModem.Gui
 
             if (this.txtUnit44.Text != "44")
             {
-                Color tColor = System.Drawing.Color.PaleGreen;
-                this.txtUnit44.BackColor = tColor;
+                this.txtUnit44.BackColor = Color.PaleGreen;
             }
             else
             {
-                Color tColor = System.Drawing.Color.White;
-                this.txtUnit44.BackColor = tColor;
+                this.txtUnit44.BackColor = Color.White;
             }
         }
     }
