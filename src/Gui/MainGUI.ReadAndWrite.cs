@@ -523,8 +523,8 @@ namespace RFModem.Gui {
 			nodeinfo = m_app.NodeinfoConfig;
 			err.setVersion(nodeinfo.SoftwareVersion);
 			// The key boxes are cleared only after saveConfig(setting) has copied the screen, so
-			// the copy checked below still holds the typed key. m_setting is filled at line 523,
-			// after the clear, so it takes the emptied boxes.
+			// the copy checked below still holds the typed key. m_setting is filled by
+			// saveConfig(m_setting) after the check, so it takes the emptied boxes.
 			if (radAESKeyInit.Checked) {
 				// AES keyの初期化が選択されているので初期化
 				this.txtEncryptionKey01.Text = "";
@@ -645,7 +645,7 @@ namespace RFModem.Gui {
 						// Tempで作ったファイルを削除する
 						try {
 							// Removing the temporary file is best effort. A leftover .tmp is
-							// overwritten by the next copy at line 568.
+							// overwritten by the next save's File.Copy to strBasePath + ".tmp".
 							File.Delete(strBasePath + ".tmp");
 						} catch (Exception) { ;}
 					}
@@ -675,7 +675,8 @@ namespace RFModem.Gui {
 					m_app.ProtocolConfig = protocol;
 					m_app.BindingConfig = binding;
 
-					// init selects InitWrite instead of Write. Both callers shown here pass false.
+					// init selects InitWrite instead of Write. btnSetting_Click and Set_MenuItem_Click
+					// pass false; FactoryShipment() in MainGUI.Jobs.cs passes true.
 					if (init) {
 						ret = m_app.InitWrite(new RunWorkerCompletedEventHandler(this.BgWorkerWriteCompleted));
 					} else {
